@@ -1,0 +1,55 @@
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace XA_PTC1
+{
+    internal class StartUp
+    {
+        private const int SW_NORMAL = 1;
+
+        [STAThread]
+        private static void Main()
+        {
+            // 多重起動防止
+            if (ShowPrevProcess() == true) { return; }
+
+            CultureInfo ci = Thread.CurrentThread.CurrentUICulture;
+            if (ci.Name == "ja-JP")
+            {
+                //UIカルチャは日本語
+                Common.g_OsType = (int)Common.EnmOsType.OS_JPN;
+            }
+            else
+            {
+                //UIカルチャは日本語以外
+                Common.g_OsType = (int)Common.EnmOsType.OS_EUR;
+            }
+
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmMain());
+        }
+
+        // 多重起動防止
+        public static bool ShowPrevProcess()
+        {
+            Process proc1 = Process.GetCurrentProcess();
+            Process[] procs = Process.GetProcessesByName(proc1.ProcessName);
+            int id = proc1.Id;
+
+            foreach (Process proc2 in procs)
+            {
+                if (proc2.Id != id)
+                {
+                    Win32Api.ShowWindow(proc2.MainWindowHandle, SW_NORMAL);
+                    Win32Api.SetForegroundWindow(proc2.MainWindowHandle);
+                    return true;
+                }
+            }
+            return false;
+        }
+    }
+}
