@@ -23,6 +23,7 @@ namespace XA_PTC1
         public enum ExecMode
         {
             Direct = 0,
+            Simulation = 1,
             Position = 2
         }
 
@@ -137,6 +138,25 @@ namespace XA_PTC1
             English = 1
         }
 
+        //通信エラー種別 (CommProc.ErrNo)
+        public enum ErrorType
+        {
+            DriverErrResponse = -3,
+            UnknownResponse = -4
+        }
+
+        //表示単位
+        public enum DispMmUnit
+        {
+            MM = 1
+        }
+
+        //表示言語
+        public enum LocalLanguage
+        {
+            Japanese = 0
+        }
+
         #endregion
 
         #region "定数 "
@@ -174,6 +194,18 @@ namespace XA_PTC1
         public static int D_INIT_PUSH_POS = 0;
 
         public static int D_LANGUAGE_OFFSET = 10000;
+
+        //入力文字
+        public const int D_CHAR_CODE_0 = 0x30;
+        public const int D_CHAR_CODE_3 = 0x33;
+        public const int D_CHAR_CODE_7 = 0x37;
+        public const int D_CHAR_CODE_9 = 0x39;
+        public const int D_CHAR_CODE_BACK_SPACE = 0x08;
+
+        //入力桁数
+        public const int D_FIGURE_1 = 1;
+        public const int D_FIGURE_3 = 3;
+        public const int D_FIGURE_40 = 40;
 
         //印刷関係
         public static Size D_SZ_PRINT_SPACE = new Size(30, 30);

@@ -1953,7 +1953,7 @@ namespace XA_PTC1
 		{
 			Common.InitFormDisp(this);
 
-			if (Common.g_Mode == Common.OperationMode.Simulation)
+			if (Common.g_Mode == Common.ExecMode.Simulation)
 			{
 				this.lblInputP128.Enabled = false;
 				this.lblInputP64.Enabled = false;

@@ -47,11 +47,11 @@ namespace XA_PTC1
                 // ユーザー出力信号読み出し要求       
                 if (!Common.g_Comm.StartSend("0RO" + "\r\n", 9, out strMsg))
                 {
-                    if (Common.g_Comm.ErrNo == (int)Common.CommException.HalfWay)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         DispErrContents(strMsg);
                     }
-                    else if (Common.g_Comm.ErrNo == (int)Common.CommException.NoMatchData)
+                    else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                     {
                         DispUnknownErrContents(strMsg);
                     }
@@ -95,11 +95,11 @@ namespace XA_PTC1
                 // 実行モード取得要求     
                 if (!Common.g_Comm.StartSend("0RI" + "\r\n", 10, out strMsg))
                 {
-                    if (Common.g_Comm.ErrNo == (int)Common.CommException.HalfWay)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         DispErrContents(strMsg);
                     }
-                    else if (Common.g_Comm.ErrNo == (int)Common.CommException.NoMatchData)
+                    else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                     {
                         DispUnknownErrContents(strMsg);
                     }
@@ -155,11 +155,11 @@ namespace XA_PTC1
                 // 入力信号読み出し要求       
                 if (!Common.g_Comm.StartSend("0RI" + "\r\n", 10, out strMsg))
                 {
-                    if (Common.g_Comm.ErrNo == (int)Common.CommException.HalfWay)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         DispErrContents(strMsg);
                     }
-                    else if (Common.g_Comm.ErrNo == (int)Common.CommException.NoMatchData)
+                    else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                     {
                         DispUnknownErrContents(strMsg);
                     }
@@ -215,11 +215,11 @@ namespace XA_PTC1
                 strMsg = "0WO" + strParam + "\r\n";
                 if (!Common.g_Comm.StartSend(strMsg, 9, out strParam))
                 {
-                    if (Common.g_Comm.ErrNo == (int)Common.CommException.HalfWay)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         DispErrContents(strParam);
                     }
-                    else if (Common.g_Comm.ErrNo == (int)Common.CommException.NoMatchData)
+                    else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                     {
                         DispUnknownErrContents(strParam);
                     }
@@ -314,7 +314,7 @@ namespace XA_PTC1
 
                 if (!Common.g_Comm.StartSend(strMsg, 5, out strParam))
                 {
-                    if (Common.g_Comm.ErrNo == (int)Common.CommException.HalfWay)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         DispErrContents(strParam);
                     }
@@ -356,7 +356,7 @@ namespace XA_PTC1
                 // JOG停止要求
                 if (!Common.g_Comm.StartSend("0SP" + "\r\n", 5, out strMsg))
                 {
-                    if (Common.g_Comm.ErrNo == (int)Common.CommException.HalfWay)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         DispErrContents(strMsg);
                     }
@@ -408,7 +408,7 @@ namespace XA_PTC1
 
                 if (!Common.g_Comm.StartSend(strMsg, 5, out strParam))
                 {
-                    if (Common.g_Comm.ErrNo == (int)Common.CommException.HalfWay)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         DispErrContents(strParam);
                     }
@@ -450,7 +450,7 @@ namespace XA_PTC1
 
                 if (!Common.g_Comm.StartSend(strMsg, 5, out strParam))
                 {
-                    if (Common.g_Comm.ErrNo == (int)Common.CommException.HalfWay)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         DispErrContents(strParam);
                     }
@@ -549,7 +549,7 @@ namespace XA_PTC1
             //　装置名の設定
             String strDevice = "";
             Common.DeviceSize size;
-            if (frmDevice.ActType == (int)Common.ActuatorSelect.New2212)
+            if (frmDevice.ActType == (int)Common.ActuatorTypeList.New)
             {
                 size = (Common.DeviceSize)Common.g_arrNewDeviceList[Common.g_DeviceData.nDevSize];
             }
@@ -581,11 +581,11 @@ namespace XA_PTC1
                 strDevice += "_";
             }
 
-            if (Common.g_DeviceData.nActuatorKind == (int)Common.ActuatorSelect.New2212)
+            if (Common.g_DeviceData.nActuatorKind == (int)Common.ActuatorTypeList.New)
             {
                 strDevice += " ";
             }
-            else if (Common.g_DeviceData.nActuatorKind == (int)Common.ActuatorSelect.Old1308)
+            else if (Common.g_DeviceData.nActuatorKind == (int)Common.ActuatorTypeList.Old_Horizontal)
             {
                 strDevice += "_";
             }
@@ -879,7 +879,7 @@ namespace XA_PTC1
             {
                 objWriter.Write("\"" + Common.D_KIND_NAME + "\"" + ",\"" + "Position" + "\"" + "\r\n");
                 // 装置名と種類
-                if (p_DeviceData.nActuatorKind == (int)Common.ActuatorSelect.New2212)
+                if (p_DeviceData.nActuatorKind == (int)Common.ActuatorTypeList.New)
                 {
                     objWriter.Write("\"" + p_DeviceData.strDeviceName + "\"" + ",\"" + "NEW" + "\"" + "\r\n");
                 }
@@ -978,7 +978,7 @@ namespace XA_PTC1
 
 
                 // アクチュエータのバージョンが存在するか確認
-                if (!IsExistDevice(strBufs[0], p_DeviceData.nActuatorKind == (int)Common.ActuatorSelect.New2212)) //新か旧のどちらか
+                if (!IsExistDevice(strBufs[0], p_DeviceData.nActuatorKind == (int)Common.ActuatorTypeList.New)) //新か旧のどちらか
                 {
                     MessageBox.Show(Common.GetResourceStr(3078) + "\r\n" + Common.GetResourceStr(20), Application.ProductName);
                     objReader.Close();
@@ -1076,7 +1076,7 @@ namespace XA_PTC1
 
 
                     // アクチュエータのバージョンが存在するか確認
-                    if (!IsExistDevice(strBufs[0], p_DeviceData.nActuatorKind == (int)Common.ActuatorSelect.New2212))
+                    if (!IsExistDevice(strBufs[0], p_DeviceData.nActuatorKind == (int)Common.ActuatorTypeList.New))
                     {
                         MessageBox.Show(Common.GetResourceStr(3078) + "\r\n" + Common.GetResourceStr(20), Application.ProductName);
                         objReader.Close();

@@ -166,7 +166,7 @@ namespace XA_PTC1
             lLineHeight += 20;
             string deviceName = p_DeviceData.strDeviceName;
             bool RodType = false;
-            if (deviceName != null && this.TypeRR_TC1)
+            if (deviceName != null && TypeRR_TC1)
             {
                 int pos = deviceName.IndexOf("R");
                 if (pos >= 0)
@@ -837,7 +837,7 @@ namespace XA_PTC1
                                     }
                                 }
                                 CheckSystemParam();
-                                SetTextColor(1, Common.D_POS_MAX, (int)CtrlPosCol.Index, (int)CtrlPosCol.Comment, false);
+                                SetTextColor(1, Common.D_POS_MAX, (int)Common.PositionColumn.No, (int)Common.PositionColumn.Comment, false);
                                 DataEdit = false;
                                 retB = true;
                             }
@@ -980,14 +980,14 @@ namespace XA_PTC1
 
             if (lblDeviceType.Text.IndexOf("R") > 0)
             {
-                this.TypeRR_TC1 = true;
+                TypeRR_TC1 = true;
             }
             else
             {
-                this.TypeRR_TC1 = false;
+                TypeRR_TC1 = false;
             }
 
-            if (this.TypeRR_TC1 == false)
+            if (TypeRR_TC1 == false)
             {
                 Common.InitFormDisp(this);
                 SetColumnText();

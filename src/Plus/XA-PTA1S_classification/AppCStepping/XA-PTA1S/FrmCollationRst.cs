@@ -40,7 +40,7 @@ namespace XA_PTC1
             this.cmdCloseSyogokekka.Text = Common.GetResourceStr(2202);
             InitGridColumn();
 
-            if (Common.g_OsType == (int)Common.EnmOsType.OS_EUR)
+            if (Common.g_OsType == (int)Common.OS_Type.English)
             {
                 int lH = this.Size.Height + 30;
                 this.Size = new Size(this.Size.Width, lH);

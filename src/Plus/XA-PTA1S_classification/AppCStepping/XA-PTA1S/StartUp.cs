@@ -20,12 +20,12 @@ namespace XA_PTC1
             if (ci.Name == "ja-JP")
             {
                 //UIカルチャは日本語
-                Common.g_OsType = (int)Common.EnmOsType.OS_JPN;
+                Common.g_OsType = (int)Common.OS_Type.Japanese;
             }
             else
             {
                 //UIカルチャは日本語以外
-                Common.g_OsType = (int)Common.EnmOsType.OS_EUR;
+                Common.g_OsType = (int)Common.OS_Type.English;
             }
 
             Application.EnableVisualStyles();
