@@ -1135,5 +1135,181 @@ namespace XA_PTC1
 			}
 			base.Dispose( disposing );
 		}
+
+		#region イベントハンドラ
+		/// <summary>
+		/// フォームロード時処理
+		/// </summary>
+		private void FrmParameter_Load(object sender, System.EventArgs e)
+		{
+			Common.InitFormDisp(this);
+
+			//無効・有効の選択肢
+			object[] arrItems = new object[] { Common.GetResourceStr(692), Common.GetResourceStr(693) };
+			comboAxisAutoDrv.Items.AddRange(arrItems);
+			comboPgFunc.Items.AddRange(arrItems);
+			comboOverRide.Items.AddRange(arrItems);
+			comboAutoHome.Items.AddRange(arrItems);
+			comboSoftLimit.Items.AddRange(arrItems);
+
+			//現在のアクチュエータの種類で一覧を表示
+			m_bDispData = true;
+			if(Common.g_DeviceData.nActuatorKind == (int)Common.ActuatorTypeList.New)
+			{
+				DispDeviceList(Common.g_arrNewDeviceList);
+				optType_Standard.Checked = true;
+			}
+			else
+			{
+				DispDeviceList(Common.g_arrOldDeviceList);
+				if(Common.g_DeviceData.nActuatorKind == (int)Common.ActuatorTypeList.Old_Horizontal)
+				{
+					optType_Suihei.Checked = true;
+				}
+				else
+				{
+					optType_VType.Checked = true;
+				}
+			}
+			m_bDispData = false;
+
+			//表示単位
+			if(frmMain.TypeRR_TC1 == true)
+			{
+				mmDegChange();
+			}
+			else
+			{
+				DegmmChange();
+			}
+
+			//接続中はコントローラのパラメータを表示
+			if(Common.g_Comm.IsOpen == true)
+			{
+				GetParamData();
+			}
+		}
+
+		/// <summary>
+		/// 軸形式（標準）変更時
+		/// </summary>
+		private void optType_Standard_CheckedChanged(object sender, System.EventArgs e)
+		{
+			if(m_bDispData == false)
+			{
+				if(optType_Standard.Checked == true)
+				{
+					DispDeviceList(Common.g_arrNewDeviceList);
+				}
+				else
+				{
+					DispDeviceList(Common.g_arrOldDeviceList);
+				}
+			}
+		}
+
+		/// <summary>
+		/// サイズ選択変更時
+		/// </summary>
+		private void comboActSize_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ArrayList arrActList = Common.g_arrNewDeviceList;
+			if(optType_Standard.Checked == false)
+			{
+				arrActList = Common.g_arrOldDeviceList;
+			}
+			int nSize = comboActSize.SelectedIndex;
+
+			if(m_bDispData == false && 0 <= nSize && nSize < arrActList.Count)
+			{
+				Common.DeviceSize deviceSize = (Common.DeviceSize)arrActList[nSize];
+				comboActSpeed.Items.Clear();
+				for(int i = 0; i < deviceSize.arrSpeedList.Count; i++)
+				{
+					comboActSpeed.Items.Add(((Common.DeviceSpeed)deviceSize.arrSpeedList[i]).strSpeed);
+				}
+				comboActSpeed.SelectedIndex = 0;
+			}
+		}
+
+		/// <summary>
+		/// スピード選択変更時
+		/// </summary>
+		private void comboActSpeed_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ArrayList arrActList = Common.g_arrNewDeviceList;
+			if(optType_Standard.Checked == false)
+			{
+				arrActList = Common.g_arrOldDeviceList;
+			}
+			int nSize = comboActSize.SelectedIndex;
+			int nSpeed = comboActSpeed.SelectedIndex;
+
+			if(m_bDispData == false && 0 <= nSize && nSize < arrActList.Count && 0 <= nSpeed)
+			{
+				Common.DeviceSize deviceSize = (Common.DeviceSize)arrActList[nSize];
+				Common.DeviceSpeed deviceSpeed = (Common.DeviceSpeed)deviceSize.arrSpeedList[nSpeed];
+				comboActStroke.Items.Clear();
+				for(int i = 0; i < deviceSpeed.arrDetailList.Count; i++)
+				{
+					comboActStroke.Items.Add(((Common.DeviceDetail)deviceSpeed.arrDetailList[i]).nStroke.ToString());
+				}
+				comboActStroke.SelectedIndex = 0;
+			}
+		}
+
+		/// <summary>
+		/// ストローク選択変更時
+		/// </summary>
+		private void comboActStroke_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			ArrayList arrActList = Common.g_arrNewDeviceList;
+			if(optType_Standard.Checked == false)
+			{
+				arrActList = Common.g_arrOldDeviceList;
+			}
+			int nSize = comboActSize.SelectedIndex;
+			int nSpeed = comboActSpeed.SelectedIndex;
+			int nStroke = comboActStroke.SelectedIndex;
+
+			if(m_bDispData == false && 0 <= nSize && nSize < arrActList.Count && 0 <= nSpeed && 0 <= nStroke)
+			{
+				Common.DeviceSize deviceSize = (Common.DeviceSize)arrActList[nSize];
+				Common.DeviceSpeed deviceSpeed = (Common.DeviceSpeed)deviceSize.arrSpeedList[nSpeed];
+				Common.DeviceDetail deviceDetail = (Common.DeviceDetail)deviceSpeed.arrDetailList[nStroke];
+				chkWideSlider.Visible = (deviceDetail.nWideSlider == 1);
+			}
+		}
+
+		/// <summary>
+		/// [ファイル保存]ボタン押下時
+		/// </summary>
+		private void cmdParaSave_Click(object sender, System.EventArgs e)
+		{
+			string strErrMessage = "";
+
+			if(IsExistEmpty() == false)
+			{
+				Common.Parameter param = new Common.Parameter();
+				GetParamFromCtrl(param);
+				if(CheckParamValue(param))
+				{
+					SaveParamData(param);
+				}
+				else
+				{
+					strErrMessage += Common.GetResourceStr(1524) + "\r\n";		//1524:下記の値が入力されていません。
+					strErrMessage += Common.GetResourceStr(1525);				//1525:再度、パラメータを入力してください。
+					MessageBox.Show(strErrMessage, Application.ProductName);
+				}
+			}
+			else
+			{
+				strErrMessage += Common.GetResourceStr(7) + "\r\n";			//7:下記のパラメータが入力されていません。
+				strErrMessage += Common.GetResourceStr(8);					//8:再度  パラメータを入力してください。
+				MessageBox.Show(strErrMessage, Application.ProductName);
+			}
+		}
+		#endregion
 	}
 }
