@@ -34,9 +34,9 @@ namespace XA_PTC1.Tests
         [Fact]
         public void IniIsWrittenAndReadBack()
         {
+            frmMain frm = MainWindow.OpenOffline();
             string strIni = Path.Combine(Application.StartupPath, Common.D_INI_FILE);
             string strSaved = File.ReadAllText(strIni);
-            frmMain frm = MainWindow.OpenOffline();
             try
             {
                 Common.DeviceData data = Common.g_DeviceData;

@@ -18,8 +18,21 @@ namespace XA_PTC1.Tests
         static readonly List<Func<Form, bool>> s_Answers = new List<Func<Form, bool>>();
         static readonly HashSet<Form> s_Answered = new HashSet<Form>();
 
-        static Ui()
+        static readonly object s_Lock = new object();
+
+        // UI スレッドを起動する (静的コンストラクタの中では起動しない: スレッドが型の初期化を待ってしまう)
+        static void Start()
         {
+            // プログラムは実行ファイルの場所 (テストでは testhost の場所) からデータファイルを読む
+            string strFrom = AppDomain.CurrentDomain.BaseDirectory;
+            if (Path.GetFullPath(strFrom).TrimEnd('/') != Path.GetFullPath(Application.StartupPath).TrimEnd('/'))
+            {
+                foreach (string strFile in Directory.GetFiles(strFrom, "*.lst"))
+                {
+                    File.Copy(strFile, Path.Combine(Application.StartupPath, Path.GetFileName(strFile)), true);
+                }
+                File.Copy(Path.Combine(strFrom, Common.D_INI_FILE), Path.Combine(Application.StartupPath, Common.D_INI_FILE), true);
+            }
             ManualResetEvent evReady = new ManualResetEvent(false);
             Thread thread = new Thread(() =>
             {
@@ -45,6 +58,10 @@ namespace XA_PTC1.Tests
 
         public static T Run<T>(Func<T> p_Func)
         {
+            lock (s_Lock)
+            {
+                if (s_Invoker == null) { Start(); }
+            }
             T ret = default(T);
             Exception error = null;
             s_Invoker.Invoke((MethodInvoker)delegate
@@ -69,6 +86,23 @@ namespace XA_PTC1.Tests
         public static void ClearAnswers()
         {
             lock (s_Answers) { s_Answers.Clear(); }
+            lock (Messages) { Messages.Clear(); }
+        }
+
+        // メッセージボックスの本文 (AnswerMessages で答えたもの)
+        public static readonly List<string> Messages = new List<string>();
+
+        // メッセージボックスに p_Result で答え、本文を Messages に残す
+        public static void AnswerMessages(DialogResult p_Result)
+        {
+            Answer(frm =>
+            {
+                if (frm.GetType().Name != "MessageBoxForm") { return false; }
+                FieldInfo fi = frm.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                lock (Messages) { Messages.Add(fi != null ? (string)fi.GetValue(frm) : frm.Text); }
+                frm.DialogResult = p_Result;
+                return true;
+            });
         }
 
         static void AnswerDialogs()
@@ -164,22 +198,19 @@ namespace XA_PTC1.Tests
             });
         }
 
-        public static string Folder
-        {
-            get { return Application.StartupPath; }
-        }
     }
 
     // 制御器スタンドイン (stubs/ptc1) を /dev/ttyUSB0 に起動し、ポートを開く
     public class Controller : IDisposable
     {
-        public const string PORT = "/dev/ttyUSB0";
+        // 疑似端末のリンク名 (環境変数 PTC1_LINK で変えられる。pid ファイルは PTC1_PID)
+        public static readonly string PORT = Environment.GetEnvironmentVariable("PTC1_LINK") ?? "/dev/ttyUSB0";
 
         public Controller() : this("") { }
 
         public Controller(string p_strOptions)
         {
-            Script("--move-ms 20 " + p_strOptions);
+            Script("--link " + PORT + " --move-ms 20 " + p_strOptions);
             Ui.Run(() =>
             {
                 Common.g_Comm.Init(PORT, Common.D_COMM_SPEED, Common.D_COMM_PARITY, Common.D_COMM_DATA_BITS, Common.D_COMM_STOP_BITS, "\r\n", Common.D_COMM_TIME_OUT, Common.D_COMM_BUFF_SIZE);
