@@ -338,9 +338,9 @@ namespace XA_PTC1{
 			this.picturePosiMove.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.picturePosiMove.Controls.Add(this.framDataEdit);
 			this.picturePosiMove.Controls.Add(this.SSTab1);
-			this.picturePosiMove.Location = new System.Drawing.Point(0, 49);
+			this.picturePosiMove.Location = new System.Drawing.Point(0, 54);
 			this.picturePosiMove.Name = "picturePosiMove";
-			this.picturePosiMove.Size = new System.Drawing.Size(632, 615);
+			this.picturePosiMove.Size = new System.Drawing.Size(632, 610);
 			this.picturePosiMove.TabIndex = 1;
 			// 
 			// framMode

@@ -178,6 +178,11 @@ namespace C1.Win.C1FlexGrid
 				return;
 			}
 			cell.Value = data;
+			if (row == 0)
+			{
+				// Mono の DataGridView は見出しセルの値が変わっても描き直さない
+				Invalidate();
+			}
 			OnCellChanged(new RowColEventArgs(row, col));
 		}
 
@@ -187,6 +192,8 @@ namespace C1.Win.C1FlexGrid
 
 			cell.Tag = style;
 			cell.Style = style.DgvStyle;
+			// Mono の DataGridView はセルのスタイルが変わっても描き直さない
+			InvalidateCell(cell);
 		}
 
 		public CellStyle GetCellStyle(int row, int col)

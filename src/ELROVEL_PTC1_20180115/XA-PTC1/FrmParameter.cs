@@ -323,11 +323,11 @@ namespace XA_PTC1
             //描画領域確保
             RectangleF rtTmpArea;
             System.Drawing.Rectangle rtPrint;
-            rtTmpArea = e.Graphics.VisibleClipBounds;
+            rtTmpArea = e.Graphics.VisibleClipBounds.IsEmpty ? e.PageBounds : e.Graphics.VisibleClipBounds;
             rtPrint = new System.Drawing.Rectangle((int)(rtTmpArea.Left) + Common.D_SZ_PRINT_SPACE.Width,
-                                                   (int)e.Graphics.VisibleClipBounds.Top + Common.D_SZ_PRINT_SPACE.Height,
-                                                   (int)e.Graphics.VisibleClipBounds.Width - Common.D_SZ_PRINT_SPACE.Width * 2,
-                                                   (int)e.Graphics.VisibleClipBounds.Height - Common.D_SZ_PRINT_SPACE.Height * 2);
+                                                   (int)rtTmpArea.Top + Common.D_SZ_PRINT_SPACE.Height,
+                                                   (int)rtTmpArea.Width - Common.D_SZ_PRINT_SPACE.Width * 2,
+                                                   (int)rtTmpArea.Height - Common.D_SZ_PRINT_SPACE.Height * 2);
 
             nHeaderHeight = PrintHeader(e.Graphics, rtPrint, m_PrintInfo.strFile);
             m_PrintInfo.nCurrentPosNo = PrintData(e.Graphics, rtPrint, nHeaderHeight, m_PrintInfo.Parameter);

@@ -92,13 +92,13 @@ namespace XA_PTC1
             long lLineHeight = 0;
             Rectangle rectangle;
             Rectangle rctVisible = new Rectangle();
-            RectangleF rectangleClip = e.Graphics.VisibleClipBounds;
+            RectangleF rectangleClip = e.Graphics.VisibleClipBounds.IsEmpty ? e.PageBounds : e.Graphics.VisibleClipBounds;
 
             m_PrintInfo.nCurrentPage++;
             rctVisible.X = (int)rectangleClip.Left;
-            rctVisible.Y = (int)e.Graphics.VisibleClipBounds.Top;
-            rctVisible.Width = (int)e.Graphics.VisibleClipBounds.Width;
-            rctVisible.Height = (int)e.Graphics.VisibleClipBounds.Height;
+            rctVisible.Y = (int)rectangleClip.Top;
+            rctVisible.Width = (int)rectangleClip.Width;
+            rctVisible.Height = (int)rectangleClip.Height;
 
             rctVisible.Inflate(-(int)Common.D_SZ_PRINT_SPACE.Width, -(int)Common.D_SZ_PRINT_SPACE.Height);
             rectangle = new Rectangle(rctVisible.Left,
