@@ -1,11 +1,25 @@
+using System;
 using System.Windows.Forms;
 using Xunit;
 
 namespace XA_PTC1.Tests
 {
     // パラメータ画面 (FrmParameter): 読込・書込・照合・初期データ (制御器スタンドインを相手に)
-    public class ParameterTests
+    public class ParameterTests : IDisposable
     {
+        // mm 表示は機種データの読込後 (bInitFlg) だけ: オンライン起動後と同じにする
+        readonly bool m_bInitFlg = Common.g_DeviceData.bInitFlg;
+
+        public ParameterTests()
+        {
+            Common.g_DeviceData.bInitFlg = true;
+        }
+
+        public void Dispose()
+        {
+            Common.g_DeviceData.bInitFlg = m_bInitFlg;
+        }
+
         // メイン画面の上にパラメータ画面を開く (接続中なら Load で制御器の値を読む)
         static FrmParameter OpenParameter(frmMain p_Main)
         {
@@ -31,13 +45,12 @@ namespace XA_PTC1.Tests
         [Fact]
         public void ReadShowsTheControllerValues()
         {
-            using (new Controller())
+            frmMain main = MainWindow.OpenOffline();
+            FrmParameter frm = null;
+            try
             {
-                frmMain main = MainWindow.OpenOffline();
-                FrmParameter frm = null;
-                try
+                using (new Controller())
                 {
-                    Ui.Run(() => Common.g_Comm.PortOpen());
                     frm = OpenParameter(main);
                     Assert.Equal("100", Text(frm, "txtHomeOffset"));
                     SetText(frm, "txtHomeOffset", "1");
@@ -45,24 +58,23 @@ namespace XA_PTC1.Tests
                     Assert.Equal("100", Text(frm, "txtHomeOffset"));
                     Assert.Equal("200.000", Text(frm, "txtAxisMmStroke"));
                 }
-                finally
-                {
-                    Ui.Run(() => frm?.Dispose());
-                    MainWindow.Close(main);
-                }
+            }
+            finally
+            {
+                Ui.Run(() => frm?.Dispose());
+                MainWindow.Close(main);
             }
         }
 
         [Fact]
         public void WriteStoresTheScreenValuesAndCompareFindsNoDifference()
         {
-            using (new Controller())
+            frmMain main = MainWindow.OpenOffline();
+            FrmParameter frm = null;
+            try
             {
-                frmMain main = MainWindow.OpenOffline();
-                FrmParameter frm = null;
-                try
+                using (new Controller())
                 {
-                    Ui.Run(() => Common.g_Comm.PortOpen());
                     frm = OpenParameter(main);
                     SetText(frm, "txtHomeOffset", "123");
                     Ui.AnswerMessages(DialogResult.Yes);
@@ -77,25 +89,24 @@ namespace XA_PTC1.Tests
                     Ui.Run(() => Ui.Click(frm, "cmdConpareCT_Click"));
                     Assert.Equal(new[] { Common.GetResourceStr(826) }, Ui.Messages);
                 }
-                finally
-                {
-                    Ui.ClearAnswers();
-                    Ui.Run(() => frm?.Dispose());
-                    MainWindow.Close(main);
-                }
+            }
+            finally
+            {
+                Ui.ClearAnswers();
+                Ui.Run(() => frm?.Dispose());
+                MainWindow.Close(main);
             }
         }
 
         [Fact]
         public void CompareNamesTheDifferingParameters()
         {
-            using (new Controller())
+            frmMain main = MainWindow.OpenOffline();
+            FrmParameter frm = null;
+            try
             {
-                frmMain main = MainWindow.OpenOffline();
-                FrmParameter frm = null;
-                try
+                using (new Controller())
                 {
-                    Ui.Run(() => Common.g_Comm.PortOpen());
                     frm = OpenParameter(main);
                     SetText(frm, "txtHomeOffset", "999");
                     SetText(frm, "txtPgAlarm", "5");
@@ -107,12 +118,12 @@ namespace XA_PTC1.Tests
                     Assert.Contains("> :ALM\r\n", Ui.Messages[0]);
                     Assert.DoesNotContain("STROKE", Ui.Messages[0]);
                 }
-                finally
-                {
-                    Ui.ClearAnswers();
-                    Ui.Run(() => frm?.Dispose());
-                    MainWindow.Close(main);
-                }
+            }
+            finally
+            {
+                Ui.ClearAnswers();
+                Ui.Run(() => frm?.Dispose());
+                MainWindow.Close(main);
             }
         }
 

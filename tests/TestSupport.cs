@@ -118,8 +118,21 @@ namespace XA_PTC1.Tests
                 {
                     if (answer(frm)) { s_Answered.Add(frm); break; }
                 }
+                // 答えのないモーダルダイアログは 20 秒で閉じる (テストを止めたままにしない)
+                if (!s_Answered.Contains(frm) && frm.Modal)
+                {
+                    if (!s_FirstSeen.ContainsKey(frm)) { s_FirstSeen[frm] = DateTime.Now; }
+                    else if ((DateTime.Now - s_FirstSeen[frm]).TotalSeconds > 20)
+                    {
+                        Console.WriteLine("Unanswered dialog closed: " + frm.GetType().Name + " " + frm.Text);
+                        s_Answered.Add(frm);
+                        frm.DialogResult = DialogResult.Cancel;
+                    }
+                }
             }
         }
+
+        static readonly Dictionary<Form, DateTime> s_FirstSeen = new Dictionary<Form, DateTime>();
 
         // 条件が満たされるまでメッセージを処理しながら待つ
         public static bool WaitFor(Func<bool> p_Cond, int p_nTimeout = 15000)
