@@ -1191,20 +1191,21 @@ namespace XA_PTC1
 		}
 
 		/// <summary>
+		/// 軸形式に合うアクチュエータ一覧 (標準:新、平行・Ｖ型:旧)
+		/// </summary>
+		private ArrayList ActList
+		{
+			get { return optType_Standard.Checked ? Common.g_arrNewDeviceList : Common.g_arrOldDeviceList; }
+		}
+
+		/// <summary>
 		/// 軸形式（標準）変更時
 		/// </summary>
 		private void optType_Standard_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if(m_bDispData == false)
 			{
-				if(optType_Standard.Checked == true)
-				{
-					DispDeviceList(Common.g_arrNewDeviceList);
-				}
-				else
-				{
-					DispDeviceList(Common.g_arrOldDeviceList);
-				}
+				DispDeviceList(ActList);
 			}
 		}
 
@@ -1213,11 +1214,7 @@ namespace XA_PTC1
 		/// </summary>
 		private void comboActSize_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			ArrayList arrActList = Common.g_arrNewDeviceList;
-			if(optType_Standard.Checked == false)
-			{
-				arrActList = Common.g_arrOldDeviceList;
-			}
+			ArrayList arrActList = ActList;
 			int nSize = comboActSize.SelectedIndex;
 
 			if(m_bDispData == false && 0 <= nSize && nSize < arrActList.Count)
@@ -1237,11 +1234,7 @@ namespace XA_PTC1
 		/// </summary>
 		private void comboActSpeed_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			ArrayList arrActList = Common.g_arrNewDeviceList;
-			if(optType_Standard.Checked == false)
-			{
-				arrActList = Common.g_arrOldDeviceList;
-			}
+			ArrayList arrActList = ActList;
 			int nSize = comboActSize.SelectedIndex;
 			int nSpeed = comboActSpeed.SelectedIndex;
 
@@ -1263,11 +1256,7 @@ namespace XA_PTC1
 		/// </summary>
 		private void comboActStroke_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			ArrayList arrActList = Common.g_arrNewDeviceList;
-			if(optType_Standard.Checked == false)
-			{
-				arrActList = Common.g_arrOldDeviceList;
-			}
+			ArrayList arrActList = ActList;
 			int nSize = comboActSize.SelectedIndex;
 			int nSpeed = comboActSpeed.SelectedIndex;
 			int nStroke = comboActStroke.SelectedIndex;
