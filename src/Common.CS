@@ -196,16 +196,16 @@ namespace XA_PTC1
         public static int D_LANGUAGE_OFFSET = 10000;
 
         //入力文字
-        public const int D_CHAR_CODE_0 = 0x30;
-        public const int D_CHAR_CODE_3 = 0x33;
-        public const int D_CHAR_CODE_7 = 0x37;
-        public const int D_CHAR_CODE_9 = 0x39;
-        public const int D_CHAR_CODE_BACK_SPACE = 0x08;
+        public static int D_CHAR_CODE_0 = 0x30;
+        public static int D_CHAR_CODE_3 = 0x33;
+        public static int D_CHAR_CODE_7 = 0x37;
+        public static int D_CHAR_CODE_9 = 0x39;
+        public static int D_CHAR_CODE_BACK_SPACE = 0x08;
 
         //入力桁数
-        public const int D_FIGURE_1 = 1;
-        public const int D_FIGURE_3 = 3;
-        public const int D_FIGURE_40 = 40;
+        public static int D_FIGURE_1 = 1;
+        public static int D_FIGURE_3 = 3;
+        public static int D_FIGURE_40 = 40;
 
         //印刷関係
         public static Size D_SZ_PRINT_SPACE = new Size(30, 30);

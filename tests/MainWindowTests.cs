@@ -111,9 +111,9 @@ namespace XA_PTC1.Tests
                         Assert.Equal("1deg = 25" + Common.GetResourceStr(2521), frm.StatusPulsePerMm.Text);
                     });
 
-                    // キャンセルでは機種は変わらない
+                    // キャンセルでは機種は変わらない (旧型を選んでからでも)
                     Ui.ClearAnswers();
-                    AnswerDeviceSelect(dlg => dlg.cmbDeviceSpeed.SelectedIndex = 0, "btnCancel_Click");
+                    AnswerDeviceSelect(dlg => Ui.Field<RadioButton>(dlg, "rdoOldType").Checked = true, "btnCancel_Click");
                     Ui.Run(() => Ui.Click(frm, "mnuOfflineDevChange_Click"));
                     Assert.Equal("XA- 42R-360_ ", Ui.Run(() => frm.lblDeviceType.Text));
                 }

@@ -160,6 +160,36 @@ namespace XA_PTC1.Tests
             }
         }
 
+        // 数値欄のキー入力: 英字は入らず数字は入る (整数の欄と mm の欄)
+        [Fact]
+        public void NumberBoxesRefuseLettersAndTakeDigits()
+        {
+            frmMain main = MainWindow.OpenOffline();
+            FrmParameter frm = null;
+            try
+            {
+                frm = OpenParameter(main);
+                Ui.Run(() =>
+                {
+                    foreach (string strBox in new[] { "txtPgCheckTimer", "txtMmZone1" })
+                    {
+                        TextBox txt = Ui.Field<TextBox>(frm, strBox);
+                        KeyPressEventArgs letter = new KeyPressEventArgs('O');
+                        KeyPressEventArgs digit = new KeyPressEventArgs('2');
+                        Ui.Call(txt, "OnKeyPress", letter);
+                        Ui.Call(txt, "OnKeyPress", digit);
+                        Assert.True(letter.Handled, strBox);
+                        Assert.False(digit.Handled, strBox);
+                    }
+                });
+            }
+            finally
+            {
+                Ui.Run(() => frm?.Dispose());
+                MainWindow.Close(main);
+            }
+        }
+
         [Fact]
         public void SaveAndCompareRefuseAnEmptyScreen()
         {

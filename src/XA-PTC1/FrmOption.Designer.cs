@@ -44,9 +44,9 @@ namespace XA_PTC1
       // 
       // lblPort
       // 
-      this.lblPort.Location = new System.Drawing.Point(12, 15);
+      this.lblPort.Location = new System.Drawing.Point(12, 13);
       this.lblPort.Name = "lblPort";
-      this.lblPort.Size = new System.Drawing.Size(150, 12);
+      this.lblPort.Size = new System.Drawing.Size(150, 16);
       this.lblPort.TabIndex = 0;
       this.lblPort.Tag = "2509";
       this.lblPort.Text = "\u3000\u3000\u3000\u3000通信ポート設定：";

@@ -14,7 +14,7 @@ namespace XA_PTC1
     {
       // 製品名とバージョンを表示
       lblProduct.Text = Application.ProductName;
-      lblVersion.Text = "Version " + Application.ProductVersion;
+      lblVersion.Text = Common.GetResourceStr(6531) + " " + Application.ProductVersion;
     }
 
     private void tmrClose_Tick(object sender, EventArgs e)

@@ -204,7 +204,7 @@ namespace XA_PTC1
       this.MinimizeBox = false;
       this.Name = "FrmTeaching";
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-      this.Tag = "6510";
+      this.Tag = "6044";
       this.Text = "ティーチング";
       this.Load += new System.EventHandler(this.FrmTeaching_Load);
       ((System.ComponentModel.ISupportInitialize)(this.flgdTeaching)).EndInit();

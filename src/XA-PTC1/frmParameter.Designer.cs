@@ -208,9 +208,11 @@ namespace XA_PTC1
 			// txtHomeOffset
 			// 
 			this.txtHomeOffset.Location = new System.Drawing.Point(230, 20);
+			this.txtHomeOffset.MaxLength = 5;
 			this.txtHomeOffset.Name = "txtHomeOffset";
 			this.txtHomeOffset.Size = new System.Drawing.Size(100, 19);
 			this.txtHomeOffset.TabIndex = 0;
+			this.txtHomeOffset.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblHomeOffset
 			// 
@@ -235,9 +237,11 @@ namespace XA_PTC1
 			// txtHomePush
 			// 
 			this.txtHomePush.Location = new System.Drawing.Point(230, 50);
+			this.txtHomePush.MaxLength = 3;
 			this.txtHomePush.Name = "txtHomePush";
 			this.txtHomePush.Size = new System.Drawing.Size(100, 19);
 			this.txtHomePush.TabIndex = 3;
+			this.txtHomePush.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblHomePush
 			// 
@@ -252,9 +256,11 @@ namespace XA_PTC1
 			// txtHomeVel
 			// 
 			this.txtHomeVel.Location = new System.Drawing.Point(230, 80);
+			this.txtHomeVel.MaxLength = 2;
 			this.txtHomeVel.Name = "txtHomeVel";
 			this.txtHomeVel.Size = new System.Drawing.Size(100, 19);
 			this.txtHomeVel.TabIndex = 5;
+			this.txtHomeVel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblHomeVel
 			// 
@@ -279,9 +285,11 @@ namespace XA_PTC1
 			// txtHomeOfsVel
 			// 
 			this.txtHomeOfsVel.Location = new System.Drawing.Point(230, 110);
+			this.txtHomeOfsVel.MaxLength = 2;
 			this.txtHomeOfsVel.Name = "txtHomeOfsVel";
 			this.txtHomeOfsVel.Size = new System.Drawing.Size(100, 19);
 			this.txtHomeOfsVel.TabIndex = 8;
+			this.txtHomeOfsVel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblHomeOfsVel
 			// 
@@ -306,9 +314,11 @@ namespace XA_PTC1
 			// txtHomePushVel
 			// 
 			this.txtHomePushVel.Location = new System.Drawing.Point(230, 140);
+			this.txtHomePushVel.MaxLength = 2;
 			this.txtHomePushVel.Name = "txtHomePushVel";
 			this.txtHomePushVel.Size = new System.Drawing.Size(100, 19);
 			this.txtHomePushVel.TabIndex = 11;
+			this.txtHomePushVel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblHomePushVel
 			// 
@@ -363,9 +373,11 @@ namespace XA_PTC1
 			// txtAxisMmStroke
 			// 
 			this.txtAxisMmStroke.Location = new System.Drawing.Point(230, 20);
+			this.txtAxisMmStroke.MaxLength = 7;
 			this.txtAxisMmStroke.Name = "txtAxisMmStroke";
 			this.txtAxisMmStroke.Size = new System.Drawing.Size(100, 19);
 			this.txtAxisMmStroke.TabIndex = 0;
+			this.txtAxisMmStroke.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtDouble_KeyPress);
 			// 
 			// lblAxisMmStroke
 			// 
@@ -390,9 +402,11 @@ namespace XA_PTC1
 			// txtAxisLead
 			// 
 			this.txtAxisLead.Location = new System.Drawing.Point(230, 50);
+			this.txtAxisLead.MaxLength = 3;
 			this.txtAxisLead.Name = "txtAxisLead";
 			this.txtAxisLead.Size = new System.Drawing.Size(100, 19);
 			this.txtAxisLead.TabIndex = 3;
+			this.txtAxisLead.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblAxisLead
 			// 
@@ -417,9 +431,11 @@ namespace XA_PTC1
 			// txtAxisPulse
 			// 
 			this.txtAxisPulse.Location = new System.Drawing.Point(230, 80);
+			this.txtAxisPulse.MaxLength = 5;
 			this.txtAxisPulse.Name = "txtAxisPulse";
 			this.txtAxisPulse.Size = new System.Drawing.Size(100, 19);
 			this.txtAxisPulse.TabIndex = 6;
+			this.txtAxisPulse.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblAxisPulse
 			// 
@@ -463,9 +479,11 @@ namespace XA_PTC1
 			// txtJogHighVel
 			// 
 			this.txtJogHighVel.Location = new System.Drawing.Point(230, 140);
+			this.txtJogHighVel.MaxLength = 3;
 			this.txtJogHighVel.Name = "txtJogHighVel";
 			this.txtJogHighVel.Size = new System.Drawing.Size(100, 19);
 			this.txtJogHighVel.TabIndex = 11;
+			this.txtJogHighVel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblJogHighVel
 			// 
@@ -490,9 +508,11 @@ namespace XA_PTC1
 			// txtJogHighVel2
 			// 
 			this.txtJogHighVel2.Location = new System.Drawing.Point(230, 170);
+			this.txtJogHighVel2.MaxLength = 3;
 			this.txtJogHighVel2.Name = "txtJogHighVel2";
 			this.txtJogHighVel2.Size = new System.Drawing.Size(100, 19);
 			this.txtJogHighVel2.TabIndex = 14;
+			this.txtJogHighVel2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblJogHighVel2
 			// 
@@ -691,9 +711,11 @@ namespace XA_PTC1
 			// txtPgAlarm
 			// 
 			this.txtPgAlarm.Location = new System.Drawing.Point(230, 50);
+			this.txtPgAlarm.MaxLength = 5;
 			this.txtPgAlarm.Name = "txtPgAlarm";
 			this.txtPgAlarm.Size = new System.Drawing.Size(100, 19);
 			this.txtPgAlarm.TabIndex = 2;
+			this.txtPgAlarm.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblPgAlarm
 			// 
@@ -799,9 +821,11 @@ namespace XA_PTC1
 			// txtMmZone1
 			// 
 			this.txtMmZone1.Location = new System.Drawing.Point(230, 80);
+			this.txtMmZone1.MaxLength = 7;
 			this.txtMmZone1.Name = "txtMmZone1";
 			this.txtMmZone1.Size = new System.Drawing.Size(100, 19);
 			this.txtMmZone1.TabIndex = 4;
+			this.txtMmZone1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtDouble_KeyPress);
 			// 
 			// lblMmZone1
 			// 
@@ -826,9 +850,11 @@ namespace XA_PTC1
 			// txtMmZone2
 			// 
 			this.txtMmZone2.Location = new System.Drawing.Point(230, 110);
+			this.txtMmZone2.MaxLength = 7;
 			this.txtMmZone2.Name = "txtMmZone2";
 			this.txtMmZone2.Size = new System.Drawing.Size(100, 19);
 			this.txtMmZone2.TabIndex = 7;
+			this.txtMmZone2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtDouble_KeyPress);
 			// 
 			// lblMmZone2
 			// 
@@ -853,9 +879,11 @@ namespace XA_PTC1
 			// txtInpLimit
 			// 
 			this.txtInpLimit.Location = new System.Drawing.Point(230, 140);
+			this.txtInpLimit.MaxLength = 3;
 			this.txtInpLimit.Name = "txtInpLimit";
 			this.txtInpLimit.Size = new System.Drawing.Size(100, 19);
 			this.txtInpLimit.TabIndex = 10;
+			this.txtInpLimit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblInpLimit
 			// 
@@ -870,9 +898,11 @@ namespace XA_PTC1
 			// txtPushHoldTime
 			// 
 			this.txtPushHoldTime.Location = new System.Drawing.Point(230, 170);
+			this.txtPushHoldTime.MaxLength = 3;
 			this.txtPushHoldTime.Name = "txtPushHoldTime";
 			this.txtPushHoldTime.Size = new System.Drawing.Size(100, 19);
 			this.txtPushHoldTime.TabIndex = 12;
+			this.txtPushHoldTime.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblPushHoldTime
 			// 
@@ -906,9 +936,11 @@ namespace XA_PTC1
 			// txtOverRide
 			// 
 			this.txtOverRide.Location = new System.Drawing.Point(230, 230);
+			this.txtOverRide.MaxLength = 3;
 			this.txtOverRide.Name = "txtOverRide";
 			this.txtOverRide.Size = new System.Drawing.Size(100, 19);
 			this.txtOverRide.TabIndex = 16;
+			this.txtOverRide.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblOverRide
 			// 
@@ -954,9 +986,11 @@ namespace XA_PTC1
 			// txtPgCheckTimer
 			// 
 			this.txtPgCheckTimer.Location = new System.Drawing.Point(230, 20);
+			this.txtPgCheckTimer.MaxLength = 3;
 			this.txtPgCheckTimer.Name = "txtPgCheckTimer";
 			this.txtPgCheckTimer.Size = new System.Drawing.Size(100, 19);
 			this.txtPgCheckTimer.TabIndex = 0;
+			this.txtPgCheckTimer.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblPgCheckTimer
 			// 
@@ -990,9 +1024,11 @@ namespace XA_PTC1
 			// txtLsSerchTimer
 			// 
 			this.txtLsSerchTimer.Location = new System.Drawing.Point(230, 80);
+			this.txtLsSerchTimer.MaxLength = 3;
 			this.txtLsSerchTimer.Name = "txtLsSerchTimer";
 			this.txtLsSerchTimer.Size = new System.Drawing.Size(100, 19);
 			this.txtLsSerchTimer.TabIndex = 4;
+			this.txtLsSerchTimer.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtInt_KeyPress);
 			// 
 			// lblLsSerchTimer
 			// 

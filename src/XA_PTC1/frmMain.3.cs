@@ -549,7 +549,7 @@ namespace XA_PTC1
             //　装置名の設定
             String strDevice = "";
             Common.DeviceSize size;
-            if (frmDevice.ActType == (int)Common.ActuatorTypeList.New)
+            if (Common.g_DeviceData.nActuatorKind == (int)Common.ActuatorTypeList.New)
             {
                 size = (Common.DeviceSize)Common.g_arrNewDeviceList[Common.g_DeviceData.nDevSize];
             }

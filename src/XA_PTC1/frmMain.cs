@@ -338,9 +338,9 @@ namespace XA_PTC1{
 			this.picturePosiMove.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.picturePosiMove.Controls.Add(this.framDataEdit);
 			this.picturePosiMove.Controls.Add(this.SSTab1);
-			this.picturePosiMove.Location = new System.Drawing.Point(0, 54);
+			this.picturePosiMove.Location = new System.Drawing.Point(0, 66);
 			this.picturePosiMove.Name = "picturePosiMove";
-			this.picturePosiMove.Size = new System.Drawing.Size(632, 610);
+			this.picturePosiMove.Size = new System.Drawing.Size(632, 598);
 			this.picturePosiMove.TabIndex = 1;
 			// 
 			// framMode
@@ -1854,7 +1854,7 @@ namespace XA_PTC1{
 			this.label20.Name = "label20";
 			this.label20.Size = new System.Drawing.Size(24, 12);
 			this.label20.TabIndex = 12;
-			this.label20.Tag = "6068";
+			this.label20.Tag = "232";
 			this.label20.Text = "出力";
 			// 
 			// picOut1
@@ -2596,7 +2596,6 @@ namespace XA_PTC1{
 			this.txtPos.Name = "txtPos";
 			this.txtPos.Size = new System.Drawing.Size(100, 19);
 			this.txtPos.TabIndex = 1;
-			this.txtPos.Tag = "0";
 			this.txtPos.Text = "0";
 			this.txtPos.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtPos.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPos_KeyPress);

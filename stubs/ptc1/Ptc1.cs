@@ -1,5 +1,5 @@
 // PTC-1 (XA-TC1) コントローラの代替 (stand-in)
-// 機器を作り直したものではなく、XA-PTC1 が送るコマンド (protocol.md 3章) に 1 行ずつ応答するだけのプログラム。
+// 機器を作り直したものではなく、XA-PTC1 が送るコマンド (0RD, 0WP, 0MP など) に 1 行ずつ応答するだけのプログラム。
 // 状態 (ポジションテーブル、パラメータブロック、現在位置、原点復帰・移動完了、出力) を持ち、応答はコマンドと状態から作る。
 // 標準入力から "\r\n" (または "\n") で終わるコマンド行を読み、標準出力に "\r\n" で終わる応答を 1 行返す。
 // 自分からは何も送らない (Mono では SerialPort.DataReceived が発生しないため)。
@@ -352,7 +352,7 @@ namespace Ptc1Stub
 
         #region 補助
 
-        // ブロックの値 (p_nOff は protocol.md 4章の応答文字列 "0RDn..." 上の位置)
+        // ブロックの値 (p_nOff は "0RDn" で始まる読み出し応答の文字列上の位置、先頭 "0RDn" が 0..3)
         long Field(int p_nBlock, int p_nOff, int p_nLen)
         {
             return Convert.ToInt64(m_arrBlock[p_nBlock].Substring(p_nOff - 4, p_nLen), 16);

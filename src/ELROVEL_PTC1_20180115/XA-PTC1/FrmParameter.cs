@@ -314,6 +314,22 @@ namespace XA_PTC1
 
         }
         #endregion
+
+        #region "整数の入力欄でキーが押された"
+        private void txtInt_KeyPress(System.Object eventSender, System.Windows.Forms.KeyPressEventArgs eventArgs)
+        {
+            TextBox txtBox = (TextBox)eventSender;
+            eventArgs.Handled = !CheckInputText(eventArgs.KeyChar, txtBox, Common.D_CHAR_CODE_0, Common.D_CHAR_CODE_9, txtBox.MaxLength);
+        }
+        #endregion
+
+        #region "小数の入力欄でキーが押された"
+        private void txtDouble_KeyPress(System.Object eventSender, System.Windows.Forms.KeyPressEventArgs eventArgs)
+        {
+            TextBox txtBox = (TextBox)eventSender;
+            eventArgs.Handled = !CheckInputDoubleText(eventArgs.KeyChar, txtBox.Text, Common.D_CHAR_CODE_0, Common.D_CHAR_CODE_9, txtBox.MaxLength);
+        }
+        #endregion
         #region " 印刷処理 "
         //印刷イベント処理
         private void printDocument_PrintPage(System.Object sender, System.Drawing.Printing.PrintPageEventArgs e)

@@ -64,6 +64,9 @@ namespace XA_PTC1
 		#region イベント処理
 		private void frmMain_Load(object sender, EventArgs e)
 		{
+			// Iniファイル読込
+			Common.g_DeviceData.ReadIni();
+
 			FrmSplash frm = new FrmSplash();
 			frm.ShowDialog();
 
@@ -74,9 +77,6 @@ namespace XA_PTC1
 				lblStartPosiNo.Font = new Font(lblStartPosiNo.Font.FontFamily, 26.0f);
 				lblEndPosiNo.Font = new Font(lblEndPosiNo.Font.FontFamily, 26.0f);
 			}
-
-			// Iniファイル読込
-			Common.g_DeviceData.ReadIni();
 
 			// アクチュエータ情報取得				
 			SetActuatorType(Common.g_arrActuatorType);
