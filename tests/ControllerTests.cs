@@ -275,14 +275,14 @@ namespace XA_PTC1.Tests
             }
         }
 
-        // バージョン表示、アラームリセット、位置データモード・外部モード
+        // バージョン表示、位置データモード・外部モード (アラームリセットは MotionTests)
         [Fact]
-        public void ControllerMenuShowsVersionResetsAlarmAndChangesMode()
+        public void ControllerMenuShowsVersionAndChangesMode()
         {
             frmMain frm = MainWindow.OpenOffline();
             try
             {
-                using (new Controller("--alarm 023"))
+                using (new Controller())
                 {
                     Ui.AnswerMessages(DialogResult.OK);
                     Ui.Run(() =>
@@ -290,12 +290,6 @@ namespace XA_PTC1.Tests
                         Ui.Click(frm, "mnuContCtversion_Click");
                         Assert.Equal(Common.GetResourceStr(418) + "1.11" + Common.GetResourceStr(419), Ui.Messages[0]);
                         Assert.Equal(Common.GetResourceStr(416) + "1.11", frm.lblStatus.Text);
-
-                        Assert.False(frm.MoveOrg());
-                        Assert.Equal("023", frm.lblAlarmNo.Text);
-                        Ui.Click(frm, "mnuContModeReset_Click");
-                        Assert.Equal("", frm.lblAlarmNo.Text);
-                        Assert.True(frm.MoveOrg());
 
                         Ui.Messages.Clear();
                         Ui.Click(frm, "mnuContModeTrancefer_Click");

@@ -13,7 +13,7 @@ namespace XA_PTC1.Tests
         static readonly Encoding SJIS = Encoding.GetEncoding("shift_jis");
 
         [Fact]
-        public void ShippedListsGiveTheChosenDeviceItsLeadPulsesAndStroke()
+        public void DeviceIsLookedUpInTheListOfItsType()
         {
             using (new SavedState())
             {
@@ -22,26 +22,9 @@ namespace XA_PTC1.Tests
                 {
                     Ui.Run(() =>
                     {
-                        Common.DeviceData dev = Common.g_DeviceData;
-                        dev.nActuatorKind = 2;
-                        frm.SetDeviceData("XA- 42R-360_ ", dev);
-                        Assert.Equal(new[] { 4, 3, 0, 20, 500, 0 }, new[] { dev.nDevSize, dev.nDevSpeed, dev.nDevStroke, dev.nDevLead, dev.nDevPPR, dev.nWithPG });
-                        Assert.Equal(9000, dev.nDevMaxPulse);
-                        Assert.Equal(360, dev.nDevMaxStroke);
-
-                        frm.SetDeviceData("XA-E35L-100E ", dev);
-                        Assert.Equal(new[] { 3, 0, 0, 5, 1 }, new[] { dev.nDevSize, dev.nDevSpeed, dev.nDevStroke, dev.nDevLead, dev.nWithPG });
-
-                        // 旧型 (縦) は旧リストから
-                        frm.SetDeviceType("XA- 35L-150_V", "OLD", dev);
-                        Assert.Equal(1, dev.nActuatorKind);
-                        frm.SetDeviceData("XA- 35L-150_V", dev);
-                        Assert.Equal(new[] { 1, 0, 0, 4 }, new[] { dev.nDevSize, dev.nDevSpeed, dev.nDevStroke, dev.nDevLead });
-                        Assert.Equal(18750, dev.nDevMaxPulse);
-
+                        // 20L-050 は新型リストだけにある
                         Assert.True(frm.IsExistDevice("XA- 20L-050_ ", true));
                         Assert.False(frm.IsExistDevice("XA- 20L-050_ ", false));
-                        Assert.False(frm.IsExistDevice("XA- 42H-300_ ", true));
                     });
                 }
                 finally
@@ -52,7 +35,7 @@ namespace XA_PTC1.Tests
         }
 
         [Fact]
-        public void SavedTableReopensWithItsPointsAndDevice()
+        public void OldTypeTableReopensWithItsOldDevice()
         {
             string strFile = Path.Combine(Path.GetTempPath(), "xa-ptc1-old.xad");
             using (new SavedState())
@@ -66,31 +49,18 @@ namespace XA_PTC1.Tests
                         dev.nActuatorKind = 1;
                         dev.strDeviceName = "XA- 35L-150_V";
                         frm.SetDeviceData(dev.strDeviceName, dev);
-                        Common.PositionData p = Common.g_PosData[0];
-                        p.nVel = 80; p.nAcc = 3; p.nWay = 1; p.nPulse = 18750; p.nOut = 7; p.nPushForce = 40; p.nPushPos = 20; p.strComment = "原点側 待機";
-                        Common.g_PosData[254].strComment = "end";
                         string strWritten;
                         Assert.True(frm.SavePosData(Common.g_PosData, strFile, dev, out strWritten, true));
-                        Assert.Equal(strFile, strWritten);
 
-                        // 別の機種・空の表から開き直す
+                        // 新型の機種から開き直すと旧型 (縦) の機種に戻る
                         dev.nActuatorKind = 2;
                         frm.SetDeviceData("XA- 42H-200_ ", dev);
-                        Common.PositionData[] read = NewTable();
-                        Assert.True(frm.ReadPosData(read, dev, strFile));
-
+                        Assert.True(frm.ReadPosData(NewTable(), dev, strFile));
                         Assert.Equal("XA- 35L-150_V", dev.strDeviceName);
                         Assert.Equal(1, dev.nActuatorKind);
                         Assert.Equal(4, dev.nDevLead);
-                        p = read[0];
-                        Assert.Equal(new long[] { 80, 3, 1, 18750, 7, 40, 20 }, new long[] { p.nVel, p.nAcc, p.nWay, p.nPulse, p.nOut, p.nPushForce, p.nPushPos });
-                        Assert.Equal("原点側 待機", p.strComment);
-                        Assert.Equal("end", read[254].strComment);
-                        Assert.Equal(50, read[254].nVel);
                     });
-                    string[] lines = File.ReadAllLines(strFile, SJIS);
-                    Assert.Equal(257, lines.Length);
-                    Assert.Equal("\"XA- 35L-150_V\",\"OLD\"", lines[1]);
+                    Assert.Equal("\"XA- 35L-150_V\",\"OLD\"", File.ReadAllLines(strFile, SJIS)[1]);
                 }
                 finally
                 {

@@ -39,13 +39,14 @@ namespace XA_PTC1.Tests
         }
 
         [Fact]
-        public void ParameterValuesPrintOnOnePage()
+        public void ParameterValuesPrintOnOnePageToTheEnd()
         {
             frmMain main = MainWindow.OpenOffline();
             FrmParameter frm = null;
             try
             {
                 PreviewPrintController preview = new PreviewPrintController();
+                Common.PrintInfo pi = null;
                 Ui.Run(() =>
                 {
                     frm = new FrmParameter();
@@ -54,14 +55,17 @@ namespace XA_PTC1.Tests
                     Common.Parameter param = new Common.Parameter();
                     param.nAxisLead = 8;
                     param.nAxisPulse = 500;
-                    Common.PrintInfo pi = Ui.Field<Common.PrintInfo>(frm, "m_PrintInfo");
+                    pi = Ui.Field<Common.PrintInfo>(frm, "m_PrintInfo");
                     pi.Parameter = param;
                     pi.strFile = "a.pmt";
+                    pi.nCurrentPosNo = -1;
                     PrintDocument doc = Ui.Field<PrintDocument>(frm, "printDocument");
                     doc.PrintController = preview;
                     doc.Print();
                 });
                 Assert.Single(preview.GetPreviewPageInfo());
+                // printDocument_PrintPage が最後の項目 (SOFT LIMIT) まで描いて PrintData の戻り値を入れた
+                Assert.Equal(0, pi.nCurrentPosNo);
             }
             finally
             {
