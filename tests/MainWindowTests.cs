@@ -16,7 +16,7 @@ namespace XA_PTC1.Tests
         public static readonly string INI = Path.Combine(Application.StartupPath, Common.D_INI_FILE);
 
         readonly Common.DeviceData m_Device = Common.g_DeviceData;
-        readonly string m_strIni = File.ReadAllText(INI);
+        readonly string m_strIni = Ui.Run(() => File.ReadAllText(INI));   // UI スレッドの起動で ini が置かれる
 
         public SavedState()
         {
