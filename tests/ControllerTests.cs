@@ -1,4 +1,6 @@
 using System.Collections;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -303,6 +305,36 @@ namespace XA_PTC1.Tests
             {
                 Ui.ClearAnswers();
                 MainWindow.Close(frm);
+            }
+        }
+
+        // 送信中のまま 30 秒待っても次の送信を始められなければ、送らずに通信異常 (-2) を返す
+        [Fact]
+        public void SendFailsWhenAnotherSendHoldsThePortOver30Seconds()
+        {
+            using (new Controller())
+            {
+                bool bInner = true;
+                string strInner = null;
+                Common.g_Comm.Timeout = 33000;
+                // 応答を待つ (イベント処理をしながら) 送信の間に、同じスレッドと別スレッドから送信する
+                Task busy = Task.Run(() => Ui.Run(() =>
+                {
+                    SynchronizationContext.Current.Post(o =>
+                    {
+                        bInner = Common.g_Comm.StartSendAndDoEvent("0RV\r\n", 11, out strInner);
+                    }, null);
+                    string strRecv;
+                    Common.g_Comm.StartSendAndDoEvent("0RV\r\n", 100, out strRecv);
+                }));
+                Thread.Sleep(500);
+                string strOuter;
+                Assert.False(Common.g_Comm.StartSend("0RV\r\n", 11, out strOuter));
+                Assert.Equal(-2, Common.g_Comm.ErrNo);
+                Assert.Equal("", strOuter);
+                busy.Wait();
+                Assert.False(bInner);
+                Assert.Equal("", strInner);
             }
         }
 

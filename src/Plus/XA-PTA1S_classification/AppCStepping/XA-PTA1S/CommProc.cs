@@ -176,7 +176,7 @@ namespace XA_PTC1
             {
                 if (m_evEnableSend.WaitOne(30000, false))
                 {
-                    m_evEnableSend.Reset();
+                    lock (m_evEnableSend) { m_evEnableSend.Reset(); }
                     ErrNo = 0;
                     try
                     {
@@ -217,6 +217,12 @@ namespace XA_PTC1
                     }
                     m_evEnableSend.Set();
                 }
+                else
+                {
+                    //送信中のまま (送信待ちタイムアウト)
+                    ret = false;
+                    ErrNo = -2;
+                }
             }
             else
             {
@@ -250,7 +256,7 @@ namespace XA_PTC1
             {
                 if (m_evEnableSend.WaitOne(30000, false))
                 {
-                    m_evEnableSend.Reset();
+                    lock (m_evEnableSend) { m_evEnableSend.Reset(); }
                     ErrNo = 0;
                     try
                     {
@@ -306,6 +312,12 @@ namespace XA_PTC1
                     }
                     m_evEnableSend.Set();
                 }
+                else
+                {
+                    //送信中のまま (送信待ちタイムアウト)
+                    ret = false;
+                    ErrNo = -2;
+                }
             }
             else
             {
@@ -329,6 +341,8 @@ namespace XA_PTC1
         /*****************************************************************************/
         private void DataRecive(object sender, SerialDataReceivedEventArgs e)
         {
+            // 送信開始 (Reset) と重ならないように排他する
+            lock (m_evEnableSend)
             if (m_evEnableSend.WaitOne(0, false))
             {
                 //送信していない時はコマンドストップアクセス
