@@ -296,6 +296,21 @@ namespace XA_PTC1.Tests
                         Assert.EndsWith(Common.GetResourceStr(230), frm.flgdData.Cols[4].Caption);
                     });
                     Assert.Contains("1,\"50\",\"2\",\"0\",\"5000\",", File.ReadAllText(strFile));
+
+                    // 保存できない (ファイルが他で開かれている) ときは、新規作成をやめて編集中の表を残す
+                    Ui.AnswerMessages(DialogResult.Yes);
+                    using (new FileStream(strFile, FileMode.Open, FileAccess.Read, FileShare.None))
+                    {
+                        Ui.Run(() =>
+                        {
+                            Common.g_PosData[0].nPulse = 7000;
+                            frm.DataEdit = true;
+                            Ui.Click(frm, "mnuFileNew_Click");
+                            Assert.Equal(7000, Common.g_PosData[0].nPulse);
+                            Assert.True(frm.DataEdit);
+                        });
+                    }
+                    Assert.Equal(Common.GetResourceStr(3077), Ui.Messages[Ui.Messages.Count - 1]);
                 }
                 finally
                 {

@@ -545,6 +545,7 @@ namespace XA_PTC1
                 Common.g_DeviceData.nDevStroke = frmDevice.Stroke;
                 Common.g_DeviceData.nWithPG = Convert.ToInt32(frmDevice.Encoder);
             }
+            frmDevice.Dispose();
 
             //　装置名の設定
             String strDevice = "";
@@ -874,9 +875,10 @@ namespace XA_PTC1
                 strFilePath = p_strNowFile;
             }
             // ファイルへ保存
-            StreamWriter objWriter = new StreamWriter(strFilePath, false, Encoding.GetEncoding("shift_jis"));
+            StreamWriter objWriter = null;
             try
             {
+                objWriter = new StreamWriter(strFilePath, false, Encoding.GetEncoding("shift_jis"));
                 objWriter.Write("\"" + Common.D_KIND_NAME + "\"" + ",\"" + "Position" + "\"" + "\r\n");
                 // 装置名と種類
                 if (p_DeviceData.nActuatorKind == (int)Common.ActuatorTypeList.New)
@@ -912,7 +914,7 @@ namespace XA_PTC1
             }
             finally
             {
-                objWriter.Close();
+                if (objWriter != null) { objWriter.Close(); }
             }
 
             return bRet;
@@ -1009,7 +1011,7 @@ namespace XA_PTC1
                         p_PosData[i].dPosition = GetPulseToMm(p_PosData[i].nPulse,
                                                               p_DeviceData.nDevLead,
                                                               p_DeviceData.nDevPPR);
-                        p_PosData[i].strComment = strBufs[8];
+                        p_PosData[i].strComment = string.Join(",", strBufs, 8, strBufs.Length - 8);
                     }
                     else
                     {
@@ -1107,7 +1109,7 @@ namespace XA_PTC1
                             p_PosData[i].dPosition = GetPulseToMm(p_PosData[i].nPulse,
                                                                   p_DeviceData.nDevLead,
                                                                   p_DeviceData.nDevPPR);
-                            p_PosData[i].strComment = strBufs[8];
+                            p_PosData[i].strComment = string.Join(",", strBufs, 8, strBufs.Length - 8);
                         }
                         else
                         {

@@ -69,6 +69,7 @@ namespace XA_PTC1
         m_strFileName = ofd.FileName;
         lblPrintPosiName.Text = ofd.FileName.Substring(ofd.FileName.LastIndexOf("\\") + 1);
       }
+      ofd.Dispose();
 
 
     }

@@ -22,16 +22,17 @@ namespace XA_PTC1
         {
             FrmPrintSelect frmPrint = new FrmPrintSelect();
             if (frmPrint.ShowDialog() != DialogResult.OK)
-            { return; }
+            { frmPrint.Dispose(); return; }
 
             FrmSelectPosNo frm = new FrmSelectPosNo();
             if (frm.ShowDialog() != DialogResult.OK)
-            { return; }
+            { frm.Dispose(); frmPrint.Dispose(); return; }
 
             bool bPrintFlg = true;
 
             m_PrintInfo.nStartPos = frm.StartNo - 1;
             m_PrintInfo.nEndPos = frm.EndNo - 1;
+            frm.Dispose();
             if (frmPrint.IsFromGrid)
             {
                 // prepare to print grid data
@@ -60,6 +61,7 @@ namespace XA_PTC1
                     bPrintFlg = false;
                 }
             }
+            frmPrint.Dispose();
 
             if (bPrintFlg)
             {
@@ -141,6 +143,7 @@ namespace XA_PTC1
 
             if (Common.g_OsType == 1)
             {   // for windows 7
+                fontRightTxt.Dispose();
                 fontRightTxt = new Font("MS UI Gothic", 9f);
             }
 
@@ -307,6 +310,10 @@ namespace XA_PTC1
                                     p_rtPrint.Bottom + 5);
 
             retH = lLineHeight;
+            font1.Dispose();
+            font2.Dispose();
+            font3.Dispose();
+            fontRightTxt.Dispose();
 
             return retH;
         }
@@ -428,6 +435,7 @@ namespace XA_PTC1
             }
 
             retP = nPosLoop;
+            fontTemp.Dispose();
 
             return retP;
         }

@@ -730,7 +730,7 @@ namespace XA_PTC1
 				{
 					if (Common.g_DeviceData.nDispMmUnit == 1)
 					{
-						if (Common.D_FIGURE_1 > flgdData.Editor.Text.Length || flgdData.Editor.Text.Length > 8)
+						if (Common.D_FIGURE_1 > flgdData.Editor.Text.Length || flgdData.Editor.Text.Length > 8 || !double.TryParse(str, out dWk))
 						{
 							bResult = false;
 						}
@@ -913,6 +913,7 @@ namespace XA_PTC1
 					if (!SavePosData(Common.g_PosData, PosFileName, Common.g_DeviceData, out strFileName, File.Exists(PosFileName)))
 					{
 						Common.DispMessage(3077);
+						return;
 					}
 				}
 				else if (result == DialogResult.Cancel)
@@ -939,6 +940,7 @@ namespace XA_PTC1
 					if (!SavePosData(Common.g_PosData, PosFileName, Common.g_DeviceData, out strFileName, File.Exists(PosFileName)))
 					{
 						Common.DispMessage(3077);
+						return;
 					}
 				}
 				else if (result == DialogResult.Cancel)
