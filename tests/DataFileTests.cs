@@ -141,6 +141,10 @@ namespace XA_PTC1.Tests
                     Rejects("\"XA-TC1\",\"XA-STDPRM\"\r\n", paramRead, Common.GetResourceStr(27), strCmnParam);
                     File.WriteAllBytes(strCmnParam, cmnParam);
                     Rejects("\"XA-TC1\",\"XA-CMNPRM\"\r\n1\r\n", paramRead, Common.GetResourceStr(26), strParam);
+                    // 行が短い・数でない (標準ファイル、共通ファイル)
+                    Rejects("\"XA-TC1\",\"XA-STDPRM\"\r\n1\r\n\"1\",100\r\n", paramRead, null, strParam);
+                    File.WriteAllBytes(strParam, param);
+                    Rejects("\"XA-TC1\",\"XA-CMNPRM\"\r\nFUNCTION\r\nx,y,z\r\n", paramRead, null, strCmnParam);
                 }
                 finally
                 {

@@ -916,6 +916,7 @@ namespace XA_PTC1
 				catch(Exception ex)
 				{
 					MessageBox.Show(ex.Message, Application.ProductName);
+					return ret;
 				}
 
 				finally
@@ -1066,6 +1067,7 @@ namespace XA_PTC1
 					catch(Exception ex)
 					{
 						MessageBox.Show(ex.Message, Application.ProductName);
+						return ret;
 					}
 
 					finally

@@ -433,9 +433,10 @@ namespace XA_PTC1
                 return success;
             }
 
-            StreamWriter sw = new StreamWriter(mFileName, false, System.Text.Encoding.GetEncoding("shift_jis"));
+            StreamWriter sw = null;
             try
             {
+                sw = new StreamWriter(mFileName, false, System.Text.Encoding.GetEncoding("shift_jis"));
                 ArrayList arrList = Common.g_arrNewDeviceList;
                 if (p_Param.nAxisMaOrXa != 2)
                 {
@@ -509,7 +510,7 @@ namespace XA_PTC1
             }
             finally
             {
-                sw.Close();
+                if (sw != null) { sw.Close(); }
             }
             return success;
         }
@@ -579,9 +580,9 @@ namespace XA_PTC1
 
                 #endregion
 
-                int.TryParse(sr.ReadLine().Replace("\"", ""), out nBuf);          //種類数は読み飛ばし
+                int.TryParse(sr.ReadLine().Replace("\"", ""), out nBuf);          //種類数
 
-                for (nType = 0; nType < 6; nType++)
+                for (nType = 0; nType < nBuf; nType++)
                 {
                     strBuf = sr.ReadLine().Replace("\"", "");                     //データ種類情報は読み飛ばし
 
@@ -748,6 +749,12 @@ namespace XA_PTC1
                             strValue = sr.ReadLine().Replace("\"", "");
                             long.TryParse(strValue, out p_Param.nReserved[5]);
 
+                            break;
+
+                        case 6:
+                            // ワイドスライダー
+                            strValue = sr.ReadLine().Replace("\"", "");
+                            long.TryParse(strValue, out p_Param.nWideSlider);
                             break;
                     }
                 }

@@ -93,6 +93,7 @@ namespace XA_PTC1
                                 dlg.CollationFlg = false;
                                 dlg.DataArray = DataArray;
                                 dlg.ShowDialog();
+                                dlg.Dispose();
                             }
                             m_pParent.UpadatePosData();
 
@@ -250,6 +251,7 @@ namespace XA_PTC1
                     lblUnit_11.Text = "mm";
                 }
             }
+            dlg.Dispose();
         }
         #endregion
 
@@ -383,6 +385,8 @@ namespace XA_PTC1
             nLineHeight += 25;
 
             nReturnValue = nLineHeight;
+            TitleFont.Dispose();
+            DataFont.Dispose();
 
             return nReturnValue;
         }
@@ -610,6 +614,7 @@ namespace XA_PTC1
             strTmp = comboSoftLimit.Items[(int)p_Parameter.nSoftLimit].ToString();
             p_Graphics.DrawString(strTmp, TitleFont, Brushes.Black, nTabPos, nLineHeight);
             nLineHeight += nHightWidth;
+            TitleFont.Dispose();
 
             return nReturnValue;
         }
