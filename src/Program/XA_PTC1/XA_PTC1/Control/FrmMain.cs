@@ -937,7 +937,8 @@ namespace XA_PTC1
 		{
 			string strFileName = "";
 			int nPos1 = p_strFilePath.LastIndexOf('\\') + 1;
-			int nPos2 = (p_strFilePath.LastIndexOf('.') < nPos1 ? p_strFilePath.Length : p_strFilePath.LastIndexOf('.')) - nPos1;
+			int nPos2 = p_strFilePath.LastIndexOf('.');
+			nPos2 = (nPos2 < nPos1 ? p_strFilePath.Length : nPos2) - nPos1;
 			strFileName = p_strFilePath.Substring(nPos1, nPos2);
 
 			return strFileName;
