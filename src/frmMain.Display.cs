@@ -27,7 +27,7 @@ namespace XA_PTC1
         public void SetMaxStrokeCt()
         {
             double fx;
-            fx = (double)Common.g_DeviceData.nDevMaxPulse / (double)Common.g_DeviceData.nDevPPR * Common.g_DeviceData.nDevLead;
+            fx = (double)Common.g_DeviceData.nDevMaxPulse / Common.g_DeviceData.nDevPPR * Common.g_DeviceData.nDevLead;
 
             //最大位置を繰り下げる
             fx = Math.Floor(fx * 1000);
@@ -65,9 +65,9 @@ namespace XA_PTC1
 
             for (int i = 0; i < arrList.Count; ++i)
             {
-                Common.DeviceSize obj = (Common.DeviceSize)arrList[i];
+                Common.DeviceSize objSize = (Common.DeviceSize)arrList[i];
 
-                if (obj.strSize.CompareTo(p_strSize) == 0)
+                if (objSize.strSize.CompareTo(p_strSize) == 0)
                 {
                     idx = i;
                     break;
@@ -270,7 +270,7 @@ namespace XA_PTC1
 
             if (Common.g_DeviceData.bInitFlg)
             {
-                dReturn = (double)p_nPulse / (double)p_nPPR * p_nLead;
+                dReturn = (double)p_nPulse / p_nPPR * p_nLead;
             }
 
             return dReturn;
@@ -415,7 +415,7 @@ namespace XA_PTC1
                 //描画関数
                 this.SetPositionData(Common.g_PosData, false, false);
 
-                SetTextColor(nTop, Common.D_POS_MAX, 1, 8, true);
+                SetTextColor(nTop, Common.D_POS_MAX, (int)Common.PositionColumn.Vel, (int)Common.PositionColumn.Comment, true);
                 this.DataEdit = true;
             }
             else
@@ -469,7 +469,7 @@ namespace XA_PTC1
 
                 this.SetPositionData(Common.g_PosData, false, false);
 
-                SetTextColor(nTop, Common.D_POS_MAX, 1, 8, true);
+                SetTextColor(nTop, Common.D_POS_MAX, (int)Common.PositionColumn.Vel, (int)Common.PositionColumn.Comment, true);
                 this.DataEdit = true;
             }
             else
@@ -526,7 +526,7 @@ namespace XA_PTC1
         ///</summary>
         public void ChangeUnitDisp(int p_nMmFlg){
 
-            if(p_nMmFlg == 1){
+            if(p_nMmFlg == (int)Common.DispMmUnit.MM){
                lblUnit.Text = Common.GetResourceStr(230);
             }else {
                lblUnit.Text = Common.GetResourceStr(229);
@@ -706,7 +706,7 @@ namespace XA_PTC1
             this.Size = new System.Drawing.Size(900, 560);
             this.pnlDirect.Anchor = (AnchorStyles.Right | AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Bottom);
 
-            if (Common.g_DeviceData.nDispMmUnit == 1){
+            if (Common.g_DeviceData.nDispMmUnit == (int)Common.DispMmUnit.MM){
                 lblGenzaitiHyoji.Text = Common.GetResourceStr(2212) + " " + Common.GetResourceStr(230);
                 lblDirectPos.Text = Common.GetResourceStr(230);
             }else {

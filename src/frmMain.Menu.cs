@@ -102,7 +102,7 @@ namespace XA_PTC1
             rctVisible.Width = (int)rectangleClip.Width;
             rctVisible.Height = (int)rectangleClip.Height;
 
-            rctVisible.Inflate(-(int)Common.D_SZ_PRINT_SPACE.Width, -(int)Common.D_SZ_PRINT_SPACE.Height);
+            rctVisible.Inflate(-Common.D_SZ_PRINT_SPACE.Width, -Common.D_SZ_PRINT_SPACE.Height);
             rectangle = new Rectangle(rctVisible.Left,
                                 rctVisible.Top,
                                 rctVisible.Width,
@@ -141,7 +141,7 @@ namespace XA_PTC1
             Font font3 = new Font("MS UI Gothic", 10f);
             Font fontRightTxt = new Font("MS UI Gothic", 10f);
 
-            if (Common.g_OsType == 1)
+            if (Common.g_OsType == (int)Common.OS_Type.English)
             {   // for windows 7
                 fontRightTxt.Dispose();
                 fontRightTxt = new Font("MS UI Gothic", 9f);
@@ -181,8 +181,8 @@ namespace XA_PTC1
             strTemp = Common.GetResourceStr(18) + "：" + p_DeviceData.strDeviceName;
             p_Graphics.DrawString(strTemp, font2,
                                     Brushes.Black,
-                                    (float)p_rtPrint.Left,
-                                    (float)lLineHeight);
+                                    p_rtPrint.Left,
+                                    lLineHeight);
             lLineHeight += (long)p_Graphics.MeasureString(strTemp, font2).Height + 10;
 
             // print page no
@@ -239,7 +239,7 @@ namespace XA_PTC1
                                     Brushes.Black,
                                     lSetMaxWid,
                                     lLineHeight);
-            if (Common.g_DeviceData.nDispMmUnit == 1)
+            if (Common.g_DeviceData.nDispMmUnit == (int)Common.DispMmUnit.MM)
             {
                 strTemp = "(mm)";
                 if (RodType)
@@ -337,7 +337,7 @@ namespace XA_PTC1
             int nItemNo = 0;
             long[] lItemWid = new long[8] { 30, 65, 115, 160, 185, 260, 325, 360 };
 
-            if (Common.g_DeviceData.nLanguage == 1 || Common.g_OsType == 1)
+            if (Common.g_DeviceData.nLanguage == 1 || Common.g_OsType == (int)Common.OS_Type.English)
             {   // set width for windows 7
                 lItemWid[0] = 30;       // position index
                 lItemWid[1] = 65;       // velocity
@@ -393,7 +393,7 @@ namespace XA_PTC1
                 nItemNo++;
 
                 // position
-                if (Common.g_DeviceData.nDispMmUnit == 1)
+                if (Common.g_DeviceData.nDispMmUnit == (int)Common.DispMmUnit.MM)
                 {   // mm unit
                     strTemp = p_PosData[nPosLoop].dPosition.ToString("f3");
                 }
@@ -461,7 +461,7 @@ namespace XA_PTC1
         private void mnuEditCopy_Click(object sender, System.EventArgs e)
         {
             if ((flgdData.Col == flgdData.ColSel)
-                || ((flgdData.Col == 1) && (flgdData.ColSel == 8)))
+                || ((flgdData.Col == (int)Common.PositionColumn.Vel) && (flgdData.ColSel == (int)Common.PositionColumn.Comment)))
             {   // 対象範囲が 1列のときのみ
                 PosDataCopy();
             }
@@ -628,7 +628,7 @@ namespace XA_PTC1
                 // display units and the change
                 if (frmOption.optDispPos_mm.Checked)
                 {   // mm unit
-                    Common.g_DeviceData.nDispMmUnit = 1;
+                    Common.g_DeviceData.nDispMmUnit = (int)Common.DispMmUnit.MM;
                 }
                 else
                 {   // pulse unit
@@ -637,7 +637,7 @@ namespace XA_PTC1
                 SetColumnText();
                 SetPositionData(Common.g_PosData, false, false);
                 // % direnct operation positioning data are reflected in the contents of this column
-                if (Common.g_DeviceData.nDispMmUnit == 1)
+                if (Common.g_DeviceData.nDispMmUnit == (int)Common.DispMmUnit.MM)
                 {   // mm unit
                     long tmpVal = 0;
                     long.TryParse(txtPos.Tag.ToString(), out tmpVal);
@@ -653,7 +653,7 @@ namespace XA_PTC1
                 }
                 ChangeUnitDisp(Common.g_DeviceData.nDispMmUnit);
 
-                if (Common.g_OsType == 0)
+                if (Common.g_OsType == (int)Common.OS_Type.Japanese)
                 {
                     // language setting
                     if (frmOption.optLang_Japanese.Checked)
@@ -698,7 +698,7 @@ namespace XA_PTC1
                     Common.g_PosData[i] = new Common.PositionData(frmTeaching.Position[i]);
                     if (frmTeaching.EditPos[i + 1] == true)
                     {
-                        SetTextColor(i + 1, i + 1, 4, 4, true);
+                        SetTextColor(i + 1, i + 1, (int)Common.PositionColumn.Position, (int)Common.PositionColumn.Position, true);
                     }
                     m_bDataEdit = true;
                 }

@@ -42,7 +42,7 @@ namespace XA_PTC1
 					if(Common.g_PosData[i].nVel<1 ||
 						nMaxVel < Common.g_PosData[i].nVel)
 					{
-						TempError.ErrCol[1] = true;
+						TempError.ErrCol[(int)Common.PositionColumn.Vel] = true;
 						bResult = false;
 						bRet = false;
 					}
@@ -52,7 +52,7 @@ namespace XA_PTC1
                     // BeforeThan110_TC1しかない。
                     if (nMaxVel > 500 && BeforeThan110_TC1 && 500 < Common.g_PosData[i].nVel)
                     {
-                        TempError.ErrCol[1] = true;
+                        TempError.ErrCol[(int)Common.PositionColumn.Vel] = true;
                         bResult = false;
                         bRet = false;
                         bJudge = true;
@@ -64,7 +64,7 @@ namespace XA_PTC1
                     if (Common.g_PosData[i].nAcc<1 ||
 						3 < Common.g_PosData[i].nAcc)
 					{
-						TempError.ErrCol[2] = true;
+						TempError.ErrCol[(int)Common.PositionColumn.Acc] = true;
 						bResult = false;
 						bRet = false;
 					}
@@ -74,18 +74,18 @@ namespace XA_PTC1
 					if(Common.g_PosData[i].nWay<0 ||
 						3 < Common.g_PosData[i].nWay)
 					{
-						TempError.ErrCol[3] = true;
+						TempError.ErrCol[(int)Common.PositionColumn.Way] = true;
 						bResult = false;
 						bRet = false;
 					}
 					#endregion
 
 					#region パルス
-					long nMaxStroke = Common.g_PosData[i].nPulse;
-					if(nMaxStroke<0 ||
-						p_DeviceData.nDevMaxPulse < nMaxStroke)
+					long nPulse = Common.g_PosData[i].nPulse;
+					if(nPulse<0 ||
+						p_DeviceData.nDevMaxPulse < nPulse)
 					{
-						TempError.ErrCol[4] = true;
+						TempError.ErrCol[(int)Common.PositionColumn.Position] = true;
 						bResult = false;
 						bRet = false;
 					}
@@ -95,7 +95,7 @@ namespace XA_PTC1
 					if(Common.g_PosData[i].nOut<0 ||
 						7 < Common.g_PosData[i].nOut)
 					{
-						TempError.ErrCol[5] = true;
+						TempError.ErrCol[(int)Common.PositionColumn.Out] = true;
 						bResult = false;
 						bRet = false;
 					}
@@ -107,7 +107,7 @@ namespace XA_PTC1
 						if(Common.g_PosData[i].nPushForce<20 ||
 							70 < Common.g_PosData[i].nPushForce)
 						{
-							TempError.ErrCol[6] = true;
+							TempError.ErrCol[(int)Common.PositionColumn.PushForce] = true;
 							bResult = false;
 							bRet = false;
 						}
@@ -118,7 +118,7 @@ namespace XA_PTC1
 					if(Common.g_PosData[i].nPushPos<0 ||
 						99 < Common.g_PosData[i].nPushPos)
 					{
-						TempError.ErrCol[7] = true;
+						TempError.ErrCol[(int)Common.PositionColumn.PushPos] = true;
 						bResult = false;
 						bRet = false;
 					}
@@ -161,7 +161,7 @@ namespace XA_PTC1
 
 			switch(p_nIdx)
 			{
-				case 1:		//速度
+				case (int)Common.PositionColumn.Vel:		//速度
 					#region 速度
 					int nVel = 0;
 					if(int.TryParse(p_strData, out nVel))
@@ -179,7 +179,7 @@ namespace XA_PTC1
 					#endregion
 					break;
 
-				case 2:		//加速度
+				case (int)Common.PositionColumn.Acc:		//加速度
 					#region 加速度
 					int nAcc = 0;
 					if(int.TryParse(p_strData, out nAcc))
@@ -196,7 +196,7 @@ namespace XA_PTC1
 					#endregion
 					break;
 
-				case 3:		//方向
+				case (int)Common.PositionColumn.Way:		//方向
 					#region 方向
 					int nWay = 0;
 					if(int.TryParse(p_strData, out nWay))
@@ -214,7 +214,7 @@ namespace XA_PTC1
 					#endregion
 					break;
 
-				case 4:		//位置
+				case (int)Common.PositionColumn.Position:		//位置
 					#region パルス,ミリ
 					if (p_DeviceData.nDispMmUnit == 0)
 					{
@@ -251,7 +251,7 @@ namespace XA_PTC1
 					#endregion
 					break;
 
-				case 5:		//外部出力
+				case (int)Common.PositionColumn.Out:		//外部出力
 					#region 外部出力
 					int nOut = 0;
 					if(int.TryParse(p_strData, out nOut))
@@ -268,7 +268,7 @@ namespace XA_PTC1
 					#endregion
 					break;
 									
-				case 6:		//押し当て電流
+				case (int)Common.PositionColumn.PushForce:		//押し当て電流
 					#region 押し当て電流
 					int nPushForce = 0;
 					if(int.TryParse(p_strData, out nPushForce))
@@ -285,7 +285,7 @@ namespace XA_PTC1
 					#endregion
 					break;
 
-				case 7:		//押し当てpulse幅
+				case (int)Common.PositionColumn.PushPos:		//押し当てpulse幅
 					#region 押し当てpulse幅
 					int nPushPos = 0;
 					if(int.TryParse(p_strData, out nPushPos))
@@ -302,10 +302,10 @@ namespace XA_PTC1
 					#endregion
 					break;
 
-				case 8:		//コメント
+				case (int)Common.PositionColumn.Comment:		//コメント
 					#region コメント
 					Encoding enc = Encoding.GetEncoding("Shift_JIS");
-					if(enc.GetByteCount(p_strData)>40)
+					if(enc.GetByteCount(p_strData)>Common.D_FIGURE_40)
 					{
 						bRet = false;
 					}
@@ -449,49 +449,49 @@ namespace XA_PTC1
 				//速度
 				if(p_Data1[i].nVel != p_Data2[i].nVel)
 				{
-					TempErr.ErrCol[1] = true;
+					TempErr.ErrCol[(int)Common.PositionColumn.Vel] = true;
 					bErrFlg = true;
 				}
 
 				//加速度
 				if(p_Data1[i].nAcc != p_Data2[i].nAcc)
 				{
-					TempErr.ErrCol[2] = true;
+					TempErr.ErrCol[(int)Common.PositionColumn.Acc] = true;
 					bErrFlg = true;
 				}
 				
 				//方向
 				if(p_Data1[i].nWay != p_Data2[i].nWay)
 				{
-					TempErr.ErrCol[3] = true;
+					TempErr.ErrCol[(int)Common.PositionColumn.Way] = true;
 					bErrFlg = true;
 				}
 
 				//パルス
 				if(p_Data1[i].nPulse != p_Data2[i].nPulse)
 				{
-					TempErr.ErrCol[4] = true;
+					TempErr.ErrCol[(int)Common.PositionColumn.Position] = true;
 					bErrFlg = true;
 				}
 
 				//外部出力
 				if(p_Data1[i].nOut != p_Data2[i].nOut)
 				{
-					TempErr.ErrCol[5] = true;
+					TempErr.ErrCol[(int)Common.PositionColumn.Out] = true;
 					bErrFlg = true;
 				}
 
 				//押し当て電流値
 				if(p_Data1[i].nPushForce != p_Data2[i].nPushForce)
 				{
-					TempErr.ErrCol[6] = true;
+					TempErr.ErrCol[(int)Common.PositionColumn.PushForce] = true;
 					bErrFlg = true;
 				}
 
 				//押し当て幅
 				if(p_Data1[i].nPushPos != p_Data2[i].nPushPos)
 				{
-					TempErr.ErrCol[7] = true;
+					TempErr.ErrCol[(int)Common.PositionColumn.PushPos] = true;
 					bErrFlg = true;
 				}
 
@@ -848,36 +848,36 @@ namespace XA_PTC1
 						strDataCol = strDataRow.Split(',');
 
 						//装置情報クラスへデータ作成
-						Common.DeviceDetail tempData1 = new Common.DeviceDetail();
-						int.TryParse(strDataCol[0].Substring(5, 3), out tempData1.nStroke);
-						int.TryParse(strDataCol[1], out tempData1.nLead);
-						int.TryParse(strDataCol[2], out tempData1.nPPR);
+						Common.DeviceDetail DevDetail = new Common.DeviceDetail();
+						int.TryParse(strDataCol[0].Substring(5, 3), out DevDetail.nStroke);
+						int.TryParse(strDataCol[1], out DevDetail.nLead);
+						int.TryParse(strDataCol[2], out DevDetail.nPPR);
 						int nTempData = 0;
 						int.TryParse(strDataCol[3], out nTempData);
-						tempData1.bPgType = (nTempData==0) ? false : true;
-						int.TryParse(strDataCol[4], out tempData1.nVtype);
+						DevDetail.bPgType = (nTempData==0) ? false : true;
+						int.TryParse(strDataCol[4], out DevDetail.nVtype);
 
 						//装置情報クラス内で
-						tempData1.nMaxPulse = (long)Math.Ceiling( (double)tempData1.nStroke / (double)tempData1.nLead * tempData1.nPPR);
+						DevDetail.nMaxPulse = (long)Math.Ceiling( (double)DevDetail.nStroke / DevDetail.nLead * DevDetail.nPPR);
 
 						//データ格納
-						Common.DeviceSize tempData2 = new Common.DeviceSize();
-						Common.DeviceSpeed tempData3 = new Common.DeviceSpeed();
+						Common.DeviceSize DevSize = new Common.DeviceSize();
+						Common.DeviceSpeed DevSpeed = new Common.DeviceSpeed();
 						bool bFindFlg = false;
 
 						//設定サイズの検索
 						for(int j=0; j<p_arrList.Count; j++)
 						{
-							tempData2 = (Common.DeviceSize)p_arrList[j];
-							if(tempData2.strSize.CompareTo(strDataCol[0].Substring(0, 3))==0)
+							DevSize = (Common.DeviceSize)p_arrList[j];
+							if(DevSize.strSize.CompareTo(strDataCol[0].Substring(0, 3))==0)
 							{
 								bool bInnerFlg = false;
-								for(int k=0; k<tempData2.arrSpeedList.Count; k++)
+								for(int k=0; k<DevSize.arrSpeedList.Count; k++)
 								{
-									tempData3 = (Common.DeviceSpeed)tempData2.arrSpeedList[k];
-									if(tempData3.strSpeed.CompareTo(strDataCol[0].Substring(3, 1))==0)
+									DevSpeed = (Common.DeviceSpeed)DevSize.arrSpeedList[k];
+									if(DevSpeed.strSpeed.CompareTo(strDataCol[0].Substring(3, 1))==0)
 									{
-										tempData3.arrDetailList.Add(tempData1);
+										DevSpeed.arrDetailList.Add(DevDetail);
 										bInnerFlg = true;
 										break;
 									}
@@ -885,10 +885,10 @@ namespace XA_PTC1
 
 								if(!bInnerFlg)
 								{
-									Common.DeviceSpeed tempData4 = new Common.DeviceSpeed();
-									tempData4.strSpeed = strDataCol[0].Substring(3, 1);
-									tempData4.arrDetailList.Add(tempData1);
-									tempData2.arrSpeedList.Add(tempData4);
+									Common.DeviceSpeed NewDevSpeed = new Common.DeviceSpeed();
+									NewDevSpeed.strSpeed = strDataCol[0].Substring(3, 1);
+									NewDevSpeed.arrDetailList.Add(DevDetail);
+									DevSize.arrSpeedList.Add(NewDevSpeed);
 								}
 
 								//リニアサイズが見つかったので、break;
@@ -900,13 +900,13 @@ namespace XA_PTC1
 						//リニアサイズが見つからなければ、新規で作成
 						if(!bFindFlg)
 						{
-							Common.DeviceSize tempData5 = new Common.DeviceSize();
-							Common.DeviceSpeed tempData6 = new Common.DeviceSpeed();
-							tempData5.strSize = strDataCol[0].Substring(0, 3);
-							tempData6.arrDetailList.Add(tempData1);
-							tempData6.strSpeed = strDataCol[0].Substring(3, 1);
-							tempData5.arrSpeedList.Add(tempData6);
-							p_arrList.Add(tempData5);
+							Common.DeviceSize NewDevSize = new Common.DeviceSize();
+							Common.DeviceSpeed NewDevSpeed = new Common.DeviceSpeed();
+							NewDevSize.strSize = strDataCol[0].Substring(0, 3);
+							NewDevSpeed.arrDetailList.Add(DevDetail);
+							NewDevSpeed.strSpeed = strDataCol[0].Substring(3, 1);
+							NewDevSize.arrSpeedList.Add(NewDevSpeed);
+							p_arrList.Add(NewDevSize);
 						}
 					}
 
@@ -1090,15 +1090,15 @@ namespace XA_PTC1
 		{
 			bool bRet = false;
 
-			ArrayList arrNewList = Common.g_arrNewDeviceList;
+			ArrayList arrDeviceList = Common.g_arrNewDeviceList;
             if (!(p_bNewType))
 			{
-				arrNewList = Common.g_arrOldDeviceList;
+				arrDeviceList = Common.g_arrOldDeviceList;
 			}
 
-			for(int i=0; i<arrNewList.Count; i++)
+			for(int i=0; i<arrDeviceList.Count; i++)
 			{
-				Common.DeviceSize DevSize = (Common.DeviceSize)arrNewList[i];
+				Common.DeviceSize DevSize = (Common.DeviceSize)arrDeviceList[i];
 				if(DevSize.strSize.CompareTo(p_strDeviceName.Substring(3, 3))==0)
 				{
 					//速度
@@ -1138,20 +1138,20 @@ namespace XA_PTC1
 			{
                 if(p_strNewOrOld.CompareTo("NEW") == 0)
                 { 
-                    p_DeviceData.nActuatorKind = 2;     // New type.
+                    p_DeviceData.nActuatorKind = (int)Common.ActuatorTypeList.New;     // New type.
                 }
 				else if(p_strDeviceName.Substring(12,1) == "V")
 				{
-					p_DeviceData.nActuatorKind = 1;		// Old type(SIO connection type).
+					p_DeviceData.nActuatorKind = (int)Common.ActuatorTypeList.Old_Vertical;		// Old type(SIO connection type).
 				}
 				else
 				{
-					p_DeviceData.nActuatorKind = 0;		// Old type.
+					p_DeviceData.nActuatorKind = (int)Common.ActuatorTypeList.Old_Horizontal;		// Old type.
 				}
 			}
 			catch
 			{
-				p_DeviceData.nActuatorKind = 2;
+				p_DeviceData.nActuatorKind = (int)Common.ActuatorTypeList.New;
 			}
 		}
 
@@ -1166,16 +1166,16 @@ namespace XA_PTC1
 			bool bRet = false;
 
 			//リストのポインタを切り替える
-			ArrayList arrNewList = Common.g_arrNewDeviceList;
-			if( p_DeviceData.nActuatorKind != 2 )
+			ArrayList arrDeviceList = Common.g_arrNewDeviceList;
+			if( p_DeviceData.nActuatorKind != (int)Common.ActuatorTypeList.New )
 			{
-				arrNewList = Common.g_arrOldDeviceList;
+				arrDeviceList = Common.g_arrOldDeviceList;
 			}
 			
 
-			for(int i=0; i<arrNewList.Count; i++)
+			for(int i=0; i<arrDeviceList.Count; i++)
 			{
-				Common.DeviceSize DevSize = (Common.DeviceSize)arrNewList[i];
+				Common.DeviceSize DevSize = (Common.DeviceSize)arrDeviceList[i];
 				if(DevSize.strSize.CompareTo(p_strDeviceName.Substring(3, 3))==0)
 				{
 					//速度
@@ -1227,13 +1227,13 @@ namespace XA_PTC1
 		public int GetMaxSpeed()
 		{
 			int nMax = 0;
-			ArrayList arrNewList = Common.g_arrNewDeviceList;
-			if(Common.g_DeviceData.nActuatorKind != 2)
+			ArrayList arrDeviceList = Common.g_arrNewDeviceList;
+			if(Common.g_DeviceData.nActuatorKind != (int)Common.ActuatorTypeList.New)
 			{
-				arrNewList = Common.g_arrOldDeviceList;
+				arrDeviceList = Common.g_arrOldDeviceList;
 			}
 
-			Common.DeviceSize DevSize = (Common.DeviceSize)arrNewList[Common.g_DeviceData.nDevSize];
+			Common.DeviceSize DevSize = (Common.DeviceSize)arrDeviceList[Common.g_DeviceData.nDevSize];
 			Common.DeviceSpeed DevSpeed = (Common.DeviceSpeed)DevSize.arrSpeedList[Common.g_DeviceData.nDevSpeed];
 
 			//TCメニュー①項参照

@@ -70,7 +70,7 @@ namespace XA_PTC1
 			FrmSplash frm = new FrmSplash();
 			frm.ShowDialog();
 
-			if (Common.g_OsType == 1)
+			if (Common.g_OsType == (int)Common.OS_Type.English)
 			{
 				flgdData.Font = new Font(flgdData.Font.FontFamily, 8.25f);
 				flgdProgram.Font = new Font(flgdProgram.Font.FontFamily, 9.75f);
@@ -135,7 +135,7 @@ namespace XA_PTC1
 			// 起動時タイマ開始
 			TimerFormStart.Enabled = true;
 			
-			if (Common.g_OsType == 1)
+			if (Common.g_OsType == (int)Common.OS_Type.English)
 			{
 				this.mnuHelp.DropDownItems.RemoveAt(0);
 				this.mnuHelp.DropDownItems.RemoveAt(0);
@@ -319,7 +319,7 @@ namespace XA_PTC1
 			if (!PosDataSwap)
 			{
 				//位置No.でない場合は無視
-				if (e.Row < 1 || Common.D_POS_MAX < e.Row || e.Col < 1 || 8 < e.Col)
+				if (e.Row < 1 || Common.D_POS_MAX < e.Row || e.Col < (int)Common.PositionColumn.Vel || (int)Common.PositionColumn.Comment < e.Col)
 				{
 					return;
 				}
@@ -332,8 +332,7 @@ namespace XA_PTC1
 				{
 					return;
 				}
-				string sstrName = cstyle.Name;
-				switch(sstrName)
+				switch(cstyle.Name)
 				{
 					case "SelectCell":
 					{
@@ -369,24 +368,24 @@ namespace XA_PTC1
 				
 				switch (e.Col)
 				{
-					case 1:	//速度
+					case (int)Common.PositionColumn.Vel:	//速度
 					{
 						int.TryParse(flgdData[e.Row, e.Col].ToString(), out Common.g_PosData[e.Row - 1].nVel);
 						break;
 					}
-					case 2: //加減速度
+					case (int)Common.PositionColumn.Acc: //加減速度
 					{
 						int.TryParse(flgdData[e.Row, e.Col].ToString(), out Common.g_PosData[e.Row - 1].nAcc);
 						break;
 					}
-					case 3: //精度
+					case (int)Common.PositionColumn.Way: //精度
 					{
 						int.TryParse(flgdData[e.Row, e.Col].ToString(), out Common.g_PosData[e.Row - 1].nWay);
 						break;
 					}			
-					case 4:	//位置
+					case (int)Common.PositionColumn.Position:	//位置
 					{
-						if (Common.g_DeviceData.nDispMmUnit == 1)
+						if (Common.g_DeviceData.nDispMmUnit == (int)Common.DispMmUnit.MM)
 						{
 							double.TryParse(flgdData[e.Row, e.Col].ToString(), out Common.g_PosData[e.Row - 1].dPosition);
 							Common.g_PosData[e.Row - 1].nPulse = GetMmToPulse(Common.g_PosData[e.Row - 1].dPosition, Common.g_DeviceData.nDevLead, Common.g_DeviceData.nDevPPR);
@@ -399,22 +398,22 @@ namespace XA_PTC1
 
 						break;
 					}
-					case 5: //指定出力
+					case (int)Common.PositionColumn.Out: //指定出力
 					{
 						int.TryParse(flgdData[e.Row, e.Col].ToString(), out Common.g_PosData[e.Row - 1].nOut);
 						break;
 					}
-					case 6:	//押付力
+					case (int)Common.PositionColumn.PushForce:	//押付力
 					{
 						int.TryParse(flgdData[e.Row, e.Col].ToString(), out Common.g_PosData[e.Row - 1].nPushForce);
 						break;
 					}
-					case 7: //押付移動量
+					case (int)Common.PositionColumn.PushPos: //押付移動量
 					{
 						int.TryParse(flgdData[e.Row, e.Col].ToString(), out Common.g_PosData[e.Row - 1].nPushPos);
 						break;
 					}
-					case 8://コメント
+					case (int)Common.PositionColumn.Comment://コメント
 					{
 						Common.g_PosData[e.Row - 1].strComment = flgdData[e.Row, e.Col].ToString();
 						break;
@@ -428,7 +427,7 @@ namespace XA_PTC1
 			//フォーム起動中はイベント発生させない
 			if (!PosDataSwap)
 			{
-				if (1 <= e.OldRange.r1 && e.OldRange.r1 <= Common.D_POS_MAX && 1 <= e.OldRange.c1 && e.OldRange.c1 <= 8) 
+				if (1 <= e.OldRange.r1 && e.OldRange.r1 <= Common.D_POS_MAX && (int)Common.PositionColumn.Vel <= e.OldRange.c1 && e.OldRange.c1 <= (int)Common.PositionColumn.Comment) 
 				{
 					int sRow = e.OldRange.r1;
 					int eRow = e.OldRange.r2;
@@ -451,7 +450,7 @@ namespace XA_PTC1
 						{
 							if (i % 2 == 0)//偶数行
 							{
-								if (e.OldRange.c1 == 8)//コメントのみ
+								if (e.OldRange.c1 == (int)Common.PositionColumn.Comment)//コメントのみ
 								{
 									flgdData.SetCellStyle(i, e.OldRange.c1, flgdData.Styles["NormalCommentRedColorCell"]);
 								}
@@ -462,7 +461,7 @@ namespace XA_PTC1
 							}
 							else
 							{
-								if (e.OldRange.c1 == 8)//コメントのみ
+								if (e.OldRange.c1 == (int)Common.PositionColumn.Comment)//コメントのみ
 								{
 									flgdData.SetCellStyle(i, e.OldRange.c1, flgdData.Styles["NormalCommentRedCell"]);
 								}
@@ -476,7 +475,7 @@ namespace XA_PTC1
 						{
 							if (i % 2 == 0)//偶数行
 							{
-								if (e.OldRange.c1 == 8)//コメントのみ
+								if (e.OldRange.c1 == (int)Common.PositionColumn.Comment)//コメントのみ
 								{
 									flgdData.SetCellStyle(i, e.OldRange.c1, flgdData.Styles["NormalCommentColorCell"]);
 								}
@@ -487,7 +486,7 @@ namespace XA_PTC1
 							}
 							else
 							{
-								if (e.OldRange.c1 == 8)//コメントのみ
+								if (e.OldRange.c1 == (int)Common.PositionColumn.Comment)//コメントのみ
 								{
 									flgdData.SetCellStyle(i, e.OldRange.c1, flgdData.Styles["NormalCommentCell"]);
 								}
@@ -501,7 +500,7 @@ namespace XA_PTC1
 				}
 				
 				
-				if (1 <= e.NewRange.r1 && e.NewRange.r1 <= Common.D_POS_MAX && 1 <= e.NewRange.c1 && e.NewRange.c1 <= 8)
+				if (1 <= e.NewRange.r1 && e.NewRange.r1 <= Common.D_POS_MAX && (int)Common.PositionColumn.Vel <= e.NewRange.c1 && e.NewRange.c1 <= (int)Common.PositionColumn.Comment)
 				{
 					CellStyle cStyle = flgdData.GetCellStyle(e.NewRange.r1, e.NewRange.c1);
 					if (cStyle == null)
@@ -511,7 +510,7 @@ namespace XA_PTC1
 					
 					if (cStyle.ForeColor == System.Drawing.Color.Red)//濃い赤
 					{
-						if (e.NewRange.c1 == 8)//コメントのみ
+						if (e.NewRange.c1 == (int)Common.PositionColumn.Comment)//コメントのみ
 						{
 							flgdData.SetCellStyle(e.NewRange.r1, e.NewRange.c1, flgdData.Styles["SelectCommentRedCell"]);
 						}
@@ -522,7 +521,7 @@ namespace XA_PTC1
 					}
 					else
 					{
-						if (e.NewRange.c1 == 8)//コメントのみ
+						if (e.NewRange.c1 == (int)Common.PositionColumn.Comment)//コメントのみ
 						{
 							flgdData.SetCellStyle(e.NewRange.r1, e.NewRange.c1, flgdData.Styles["SelectCommentCell"]);
 						}
@@ -539,10 +538,10 @@ namespace XA_PTC1
 		private void flgdData_EnterCell(object sender, EventArgs e)
 		{
 			//位置No.欄以外の場合は無視
-			if (1 <= flgdData.Row && flgdData.Row <= Common.D_POS_MAX  && 1 <= flgdData.Col && flgdData.Col <= 8)
+			if (1 <= flgdData.Row && flgdData.Row <= Common.D_POS_MAX  && (int)Common.PositionColumn.Vel <= flgdData.Col && flgdData.Col <= (int)Common.PositionColumn.Comment)
 			{
 				//IME設定
-				if (flgdData.Col == 8)
+				if (flgdData.Col == (int)Common.PositionColumn.Comment)
                 {
                     flgdData.ImeMode = ImeMode.On;
                 }
@@ -561,9 +560,9 @@ namespace XA_PTC1
 			e.Handled = true;
 			switch (e.Col)
 			{
-				case 1:	//速度
-				case 6:	//押付力
-				case 7:	//押付移動量
+				case (int)Common.PositionColumn.Vel:	//速度
+				case (int)Common.PositionColumn.PushForce:	//押付力
+				case (int)Common.PositionColumn.PushPos:	//押付移動量
 				{
 					if (Common.D_CHAR_CODE_0 <= nAsciiCode && nAsciiCode <= Common.D_CHAR_CODE_9)
 					{
@@ -571,8 +570,8 @@ namespace XA_PTC1
 					}
 					break;
 				}
-				case 2:	//加減速度
-				case 3:	//精度
+				case (int)Common.PositionColumn.Acc:	//加減速度
+				case (int)Common.PositionColumn.Way:	//精度
 				{
 					if (Common.D_CHAR_CODE_0 <= nAsciiCode && nAsciiCode <= Common.D_CHAR_CODE_3)
 					{
@@ -580,20 +579,20 @@ namespace XA_PTC1
 					}
 					break;
 				}
-				case 4:	//位置
+				case (int)Common.PositionColumn.Position:	//位置
 				{
 					if (Common.D_CHAR_CODE_0 <= nAsciiCode && nAsciiCode <= Common.D_CHAR_CODE_9)
 					{
 						e.Handled = false;
 					}
-					if (Common.g_DeviceData.nDispMmUnit == 1 && nAsciiCode == '.')
+					if (Common.g_DeviceData.nDispMmUnit == (int)Common.DispMmUnit.MM && nAsciiCode == '.')
 					{
 						e.Handled = false;
 					}
 
 					break;
 				}
-				case 5:	//指定出力
+				case (int)Common.PositionColumn.Out:	//指定出力
 				{
 					if (Common.D_CHAR_CODE_0 <= nAsciiCode && nAsciiCode <= Common.D_CHAR_CODE_7)
 					{
@@ -601,7 +600,7 @@ namespace XA_PTC1
 					}
 					break;
 				}
-				case 8:	//コメント
+				case (int)Common.PositionColumn.Comment:	//コメント
 				{
 					e.Handled = false;
 					break;
@@ -667,7 +666,7 @@ namespace XA_PTC1
 				 * 速度
 				 * 1≦DATA≦最高速度
 				 ********************************/
-				case 1:
+				case (int)Common.PositionColumn.Vel:
 				{
 					//最高速度取得
 					nMaxSpeed = GetMaxSpeed();
@@ -690,7 +689,7 @@ namespace XA_PTC1
 				 * 加減速度
 				 * 1≦DATA≦3
 				 ********************************/
-				case 2:
+				case (int)Common.PositionColumn.Acc:
 				{
 					if (Common.D_FIGURE_1 > flgdData.Editor.Text.Length || flgdData.Editor.Text.Length > Common.D_FIGURE_1)
 					{
@@ -708,7 +707,7 @@ namespace XA_PTC1
 				 * 精度
 				 * 0≦DATA≦3
 				 ********************************/
-				case 3:
+				case (int)Common.PositionColumn.Way:
 				{
 					if (Common.D_FIGURE_1 > flgdData.Editor.Text.Length || flgdData.Editor.Text.Length > Common.D_FIGURE_1)
 					{
@@ -726,9 +725,9 @@ namespace XA_PTC1
 				 * 位置
 				 * 0≦DATA≦最大移動量
 				 ********************************/
-				case 4:
+				case (int)Common.PositionColumn.Position:
 				{
-					if (Common.g_DeviceData.nDispMmUnit == 1)
+					if (Common.g_DeviceData.nDispMmUnit == (int)Common.DispMmUnit.MM)
 					{
 						if (Common.D_FIGURE_1 > flgdData.Editor.Text.Length || flgdData.Editor.Text.Length > 8 || !double.TryParse(str, out dWk))
 						{
@@ -772,7 +771,7 @@ namespace XA_PTC1
 				 * 指定出力
 				 * 0≦DATA≦3
 				 ********************************/
-				case 5:
+				case (int)Common.PositionColumn.Out:
 				{
 					if (Common.D_FIGURE_1 > flgdData.Editor.Text.Length || flgdData.Editor.Text.Length > Common.D_FIGURE_1)
 					{
@@ -790,7 +789,7 @@ namespace XA_PTC1
 				 * 押付力
 				 * DATA=0 or 20≦DATA≦70
 				 ********************************/
-				case 6:
+				case (int)Common.PositionColumn.PushForce:
 				{
 					if (Common.D_FIGURE_1 > flgdData.Editor.Text.Length || flgdData.Editor.Text.Length > Common.D_FIGURE_3)
 					{
@@ -811,7 +810,7 @@ namespace XA_PTC1
 				 * 押付移動量
 				 * 0≦DATA≦99
 				 ********************************/
-				case 7:
+				case (int)Common.PositionColumn.PushPos:
 				{
 					if (Common.D_FIGURE_1 > flgdData.Editor.Text.Length || flgdData.Editor.Text.Length > Common.D_FIGURE_3)
 					{
@@ -829,7 +828,7 @@ namespace XA_PTC1
 				 * コメント
 				 * 40バイトを超える分を切り捨て
 				 ********************************/
-				case 8:
+				case (int)Common.PositionColumn.Comment:
 				{
 					if (System.Text.Encoding.GetEncoding("Shift_JIS").GetByteCount(flgdData.Editor.Text) > Common.D_FIGURE_40)
 					{
