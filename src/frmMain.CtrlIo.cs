@@ -678,10 +678,10 @@ namespace XA_PTC1
             String strTemp = "";
 
             // カラムの見出しを定義する
-            flgdData.Cols[0].Caption = Common.GetResourceStr(248);
-            flgdData.Cols[1].Caption = Common.GetResourceStr(225);
-            flgdData.Cols[2].Caption = Common.GetResourceStr(226);
-            flgdData.Cols[3].Caption = Common.GetResourceStr(227);
+            flgdData.Cols[(int)Common.PositionColumn.No].Caption = Common.GetResourceStr(248);
+            flgdData.Cols[(int)Common.PositionColumn.Vel].Caption = Common.GetResourceStr(225);
+            flgdData.Cols[(int)Common.PositionColumn.Acc].Caption = Common.GetResourceStr(226);
+            flgdData.Cols[(int)Common.PositionColumn.Way].Caption = Common.GetResourceStr(227);
             strTemp = Common.GetResourceStr(228);
             // 外部入力表示方式が「座標表示に変更している場合
             if (Common.g_DeviceData.nDispMmUnit == (int)Common.DispMmUnit.MM)
@@ -693,8 +693,8 @@ namespace XA_PTC1
                 strTemp = strTemp + "\r\n" + Common.GetResourceStr(229);
             }
 
-            flgdData.Cols[4].Caption = strTemp;
-            flgdData.Cols[5].Caption = Common.GetResourceStr(232);
+            flgdData.Cols[(int)Common.PositionColumn.Position].Caption = strTemp;
+            flgdData.Cols[(int)Common.PositionColumn.Out].Caption = Common.GetResourceStr(232);
 
             strTemp = Common.GetResourceStr(231);
             // 一部メッセージのみ改行を調整する
@@ -705,7 +705,7 @@ namespace XA_PTC1
 
             strTemp = strTemp + "\r\n" + Common.GetResourceStr(224);
 
-            flgdData.Cols[6].Caption = strTemp;
+            flgdData.Cols[(int)Common.PositionColumn.PushForce].Caption = strTemp;
 
             strTemp = Common.GetResourceStr(233);
             // 一部メッセージのみ改行を調整する
@@ -714,9 +714,9 @@ namespace XA_PTC1
                 strTemp = strTemp.Substring(0, 5) + "\r\n" + strTemp.Substring(5);
             }
             strTemp = strTemp + "\r\n" + Common.GetResourceStr(224);
-            flgdData.Cols[7].Caption = strTemp;
+            flgdData.Cols[(int)Common.PositionColumn.PushPos].Caption = strTemp;
 
-            flgdData.Cols[8].Caption = Common.GetResourceStr(234);
+            flgdData.Cols[(int)Common.PositionColumn.Comment].Caption = Common.GetResourceStr(234);
 
         }
 
@@ -745,34 +745,34 @@ namespace XA_PTC1
             PosDataSwap = true;
             for (int i = 0; i < Common.D_POS_MAX; i++)
             {
-                flgdData.SetData(i + 1, 1, p_PosData[i].nVel);
-                flgdData.SetData(i + 1, 2, p_PosData[i].nAcc);
-                flgdData.SetData(i + 1, 3, p_PosData[i].nWay);
+                flgdData.SetData(i + 1, (int)Common.PositionColumn.Vel, p_PosData[i].nVel);
+                flgdData.SetData(i + 1, (int)Common.PositionColumn.Acc, p_PosData[i].nAcc);
+                flgdData.SetData(i + 1, (int)Common.PositionColumn.Way, p_PosData[i].nWay);
                 // 外部入力表示方式が「座標表示に変更している場合
                 if (Common.g_DeviceData.nDispMmUnit == (int)Common.DispMmUnit.MM)
                 {
-                    flgdData.SetData(i + 1, 4, p_PosData[i].dPosition.ToString("f3"));
+                    flgdData.SetData(i + 1, (int)Common.PositionColumn.Position, p_PosData[i].dPosition.ToString("f3"));
                 }
                 else
                 {
-                    flgdData.SetData(i + 1, 4, p_PosData[i].nPulse.ToString());
+                    flgdData.SetData(i + 1, (int)Common.PositionColumn.Position, p_PosData[i].nPulse.ToString());
                 }
 
-                flgdData.SetData(i + 1, 5, p_PosData[i].nOut);
-                flgdData.SetData(i + 1, 6, p_PosData[i].nPushForce);
-                flgdData.SetData(i + 1, 7, p_PosData[i].nPushPos);
-                flgdData.SetData(i + 1, 8, p_PosData[i].strComment);
+                flgdData.SetData(i + 1, (int)Common.PositionColumn.Out, p_PosData[i].nOut);
+                flgdData.SetData(i + 1, (int)Common.PositionColumn.PushForce, p_PosData[i].nPushForce);
+                flgdData.SetData(i + 1, (int)Common.PositionColumn.PushPos, p_PosData[i].nPushPos);
+                flgdData.SetData(i + 1, (int)Common.PositionColumn.Comment, p_PosData[i].strComment);
 
                 // 色指定編集しているときは行全体の色も操作する
                 if (p_bColorEdit)
                 {
                     if (p_bInit)
                     {
-                        for (int j = 1; j <= 8; j++)
+                        for (int j = 1; j <= (int)Common.PositionColumn.Comment; j++)
                         {
                             if ((i + 1) % 2 == 0)
                             {
-                                if (j != 8)
+                                if (j != (int)Common.PositionColumn.Comment)
                                 {
                                     flgdData.SetCellStyle((i + 1), j, flgdData.Styles["NormalRedColorCell"]);
                                 }
@@ -784,7 +784,7 @@ namespace XA_PTC1
                             }
                             else
                             {
-                                if (j != 8)
+                                if (j != (int)Common.PositionColumn.Comment)
                                 {
                                     flgdData.SetCellStyle((i + 1), j, flgdData.Styles["NormalRedCell"]);
                                 }
@@ -797,11 +797,11 @@ namespace XA_PTC1
                     }
                     else
                     {
-                        for (int j = 1; j <= 8; j++)
+                        for (int j = 1; j <= (int)Common.PositionColumn.Comment; j++)
                         {
                             if ((i + 1) % 2 == 0)
                             {
-                                if (j != 8)
+                                if (j != (int)Common.PositionColumn.Comment)
                                 {
                                     flgdData.SetCellStyle((i + 1), j, flgdData.Styles["NormalColorCell"]);
                                 }
@@ -813,7 +813,7 @@ namespace XA_PTC1
                             }
                             else
                             {
-                                if (j != 8)
+                                if (j != (int)Common.PositionColumn.Comment)
                                 {
                                     flgdData.SetCellStyle((i + 1), j, flgdData.Styles["NormalCell"]);
                                 }

@@ -36,12 +36,12 @@ namespace XA_PTC1
                 _strRecvData = "";
                 if (!Common.g_Comm.StartSend("0RD1" + "\r\n", 38, out _strRecvData))
                 {
-                    if (Common.g_Comm.ErrNo == -3)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         //エラー応答
                         DispErrContents(_strRecvData);
                     }
-                    else if (Common.g_Comm.ErrNo == -4)
+                    else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                     {
                         //不明データ応答
                         DispUnknownErrContents(_strRecvData);
@@ -109,11 +109,11 @@ namespace XA_PTC1
                         _strWkDevName += "_";
                     }
 
-                    if (p_DeviceData.nActuatorKind == 2)
+                    if (p_DeviceData.nActuatorKind == (int)Common.ActuatorTypeList.New)
                     {
                         _strWkDevName += " ";
                     }
-                    else if (p_DeviceData.nActuatorKind == 0)
+                    else if (p_DeviceData.nActuatorKind == (int)Common.ActuatorTypeList.Old_Horizontal)
                     {
                         _strWkDevName += "_";
                     }
@@ -339,12 +339,12 @@ namespace XA_PTC1
                     }
                     if (!Common.g_Comm.StartSend(_strStSendData, _nSendDataLen, out _strRecvData))
                     {
-                        if (Common.g_Comm.ErrNo == -3)
+                        if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                         {
                             //エラー応答
                             DispErrContents(_strRecvData);
                         }
-                        else if (Common.g_Comm.ErrNo == -4)
+                        else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                         {
                             //不明データ応答
                             DispUnknownErrContents(_strRecvData);
@@ -389,12 +389,12 @@ namespace XA_PTC1
                 _strRecvData = "";
                 if (!Common.g_Comm.StartSend("0RD7" + "\r\n", 38, out _strRecvData))
                 {
-                    if (Common.g_Comm.ErrNo == -3)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         //エラー応答
                         DispErrContents(_strRecvData);
                     }
-                    else if (Common.g_Comm.ErrNo == -4)
+                    else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                     {
                         //不明データ応答
                         DispUnknownErrContents(_strRecvData);
@@ -460,11 +460,11 @@ namespace XA_PTC1
                     }
                     if (!Common.g_Comm.StartSend(_strSend, 10, out _strRecvData))
                     {
-                        if (Common.g_Comm.ErrNo == -3)
+                        if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                         {
                             DispErrContents(_strRecvData);      //エラー応答
                         }
-                        else if (Common.g_Comm.ErrNo == -4)
+                        else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                         {
                             DispUnknownErrContents(_strRecvData);   //不明データ応答
                         }
@@ -494,7 +494,7 @@ namespace XA_PTC1
                                 }
                             }
 
-                            if (Common.g_DeviceData.nDispMmUnit != 1)
+                            if (Common.g_DeviceData.nDispMmUnit != (int)Common.DispMmUnit.MM)
                             {
                                 if (_wkPos.ToString().Length <= 7)
                                 {
@@ -532,13 +532,13 @@ namespace XA_PTC1
                                     _wkPos = 0;
                                 }
                             }
-                            _nData = (long)System.Math.Round((double)(_wkPos / 2.0)) - p_nOfsPulse;
+                            _nData = (long)System.Math.Round(_wkPos / 2.0) - p_nOfsPulse;
                             if (_nData < 0)
                             {
                                 _nData = 0;
                             }
 
-                            if (Common.g_DeviceData.nDispMmUnit != 1)
+                            if (Common.g_DeviceData.nDispMmUnit != (int)Common.DispMmUnit.MM)
                             {
                                 if (_nData.ToString().Length <= 7)
                                 {
@@ -609,12 +609,12 @@ namespace XA_PTC1
                     }
                     if (!Common.g_Comm.StartSend(_strSend, 10, out _strRecvData))
                     {
-                        if (Common.g_Comm.ErrNo == -3)
+                        if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                         {
                             //エラー応答
                             DispErrContents(_strRecvData);
                         }
-                        else if (Common.g_Comm.ErrNo == -4)
+                        else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                         {
                             //不明データ応答
                             DispUnknownErrContents(_strRecvData);
@@ -669,7 +669,7 @@ namespace XA_PTC1
                                     _wkPos = 0;
                                 }
                             }
-                            _nData = (long)System.Math.Round((double)(_wkPos / 2.0)) - p_nOfsPulse;
+                            _nData = (long)System.Math.Round(_wkPos / 2.0) - p_nOfsPulse;
 
                             if (_nData.ToString().Length <= 7)
                             {
@@ -751,7 +751,7 @@ namespace XA_PTC1
                                 }
                             }
 
-                            if (Common.g_DeviceData.nDispMmUnit != 1)
+                            if (Common.g_DeviceData.nDispMmUnit != (int)Common.DispMmUnit.MM)
                             {
                                 if (_wkPos.ToString().Length <= 7)
                                 {
@@ -789,13 +789,13 @@ namespace XA_PTC1
                                     _wkPos = 0;
                                 }
                             }
-                            _nData = (long)System.Math.Round((double)(_wkPos / 2.0)) - p_nOfsPulse;
+                            _nData = (long)System.Math.Round(_wkPos / 2.0) - p_nOfsPulse;
                             if (_nData < 0)
                             {
                                 _nData = 0;
                             }
 
-                            if (Common.g_DeviceData.nDispMmUnit != 1)
+                            if (Common.g_DeviceData.nDispMmUnit != (int)Common.DispMmUnit.MM)
                             {
                                 if (_nData.ToString().Length <= 7)
                                 {
@@ -841,8 +841,8 @@ namespace XA_PTC1
                 _ret = Common.DispMessage(394, MessageBoxButtons.YesNoCancel);
                 if (_ret == DialogResult.Yes)
                 {
-                    string _strErrMsg = "";
-                    if (!SavePosData(Common.g_PosData, PosFileName, Common.g_DeviceData, out _strErrMsg, File.Exists(PosFileName)))
+                    string _strWriteFile = "";
+                    if (!SavePosData(Common.g_PosData, PosFileName, Common.g_DeviceData, out _strWriteFile, File.Exists(PosFileName)))
                     {
                         Common.DispMessage(3077);
                         return _rtn;
@@ -854,11 +854,11 @@ namespace XA_PTC1
                 }
             }
 
-            bool _bCheckDeviceUnmatch = false;
+            bool _bCheckDeviceMatch = false;
 
-            if (CheckDeviceInfo(out _bCheckDeviceUnmatch))
+            if (CheckDeviceInfo(out _bCheckDeviceMatch))
             {
-                if (_bCheckDeviceUnmatch == false)
+                if (_bCheckDeviceMatch == false)
                 {
                     string _strMsg = "";
                     _strMsg = _strMsg + Common.GetResourceStr(357) + "\r\n";
@@ -950,12 +950,12 @@ namespace XA_PTC1
 
                     if (!Common.g_Comm.StartSend(_strSendData, 23, out _strRecvData))
                     {
-                        if (Common.g_Comm.ErrNo == -3)
+                        if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                         {
                             //エラー応答
                             DispErrContents(_strRecvData);
                         }
-                        else if (Common.g_Comm.ErrNo == -4)
+                        else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                         {
                             //不明データ応答
                             DispUnknownErrContents(_strRecvData);
@@ -1033,7 +1033,7 @@ namespace XA_PTC1
             string _wStr;
             int _nStrokePulse;
             int _No;
-            long _ww;
+            long _nPulse;
 
             string _strMsg;
 
@@ -1050,12 +1050,12 @@ namespace XA_PTC1
                 _strRecvData = "";
                 if (!Common.g_Comm.StartSend("0RD1" + "\r\n", 38, out _strRecvData))
                 {
-                    if (Common.g_Comm.ErrNo == -3)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         //エラー応答
                         DispErrContents(_strRecvData);
                     }
-                    else if (Common.g_Comm.ErrNo == -4)
+                    else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                     {
                         //不明データ応答
                         DispUnknownErrContents(_strRecvData);
@@ -1075,8 +1075,8 @@ namespace XA_PTC1
                     _nStrokePulse = System.Convert.ToInt32(_strRecvData.Substring(12, 6), 16);
                     for (_No = 0; _No < Common.D_POS_MAX; _No++)
                     {
-                        _ww = Common.g_PosData[_No].nPulse;
-                        if (_nStrokePulse < _ww)
+                        _nPulse = Common.g_PosData[_No].nPulse;
+                        if (_nStrokePulse < _nPulse)
                         {
                             _wStr = _wStr + (_No + 1).ToString() + ",";
                             _bErrFlg = true;
@@ -1126,12 +1126,12 @@ namespace XA_PTC1
                 _strRecvData = "";
                 if (!Common.g_Comm.StartSend("0RA" + "\r\n", 6, out _strRecvData))
                 {
-                    if (Common.g_Comm.ErrNo == -3)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         //エラー応答
                         DispErrContents(_strRecvData);
                     }
-                    else if (Common.g_Comm.ErrNo == -4)
+                    else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                     {
                         //不明データ応答
                         DispUnknownErrContents(_strRecvData);
@@ -1184,12 +1184,12 @@ namespace XA_PTC1
                 _strRecvData = "";
                 if (!Common.g_Comm.StartSend("0RH" + "\r\n", 6, out _strRecvData))
                 {
-                    if (Common.g_Comm.ErrNo == -3)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         //エラー応答
                         DispErrContents(_strRecvData);
                     }
-                    else if (Common.g_Comm.ErrNo == -4)
+                    else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                     {
                         //不明データ応答
                         DispUnknownErrContents(_strRecvData);
@@ -1267,12 +1267,12 @@ namespace XA_PTC1
                     _strSendData = "0" + "WP" + _strParam + "\r\n";
                     if (!Common.g_Comm.StartSend(_strSendData, 7, out _strRecvData))
                     {
-                        if (Common.g_Comm.ErrNo == -3)
+                        if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                         {
                             //エラー応答
                             DispErrContents(_strRecvData);
                         }
-                        else if (Common.g_Comm.ErrNo == -4)
+                        else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                         {
                             //不明データ応答
                             DispUnknownErrContents(_strRecvData);
@@ -1305,12 +1305,12 @@ namespace XA_PTC1
                     _strDispData = ""; //ダミーデータ
                     if (!Common.g_Comm.StartSend("0WA01" + (Common.D_POS_MAX).ToString("X") + "\r\n", 5, out _strDispData))
                     {
-                        if (Common.g_Comm.ErrNo == -3)
+                        if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                         {
                             //エラー応答
                             DispErrContents(_strDispData);
                         }
-                        else if (Common.g_Comm.ErrNo == -4)
+                        else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                         {
                             //不明データ応答
                             DispUnknownErrContents(_strDispData);
@@ -1359,12 +1359,12 @@ namespace XA_PTC1
                 _strSendData = "0CM" + p_nMode.ToString() + "\r\n";
                 if (!Common.g_Comm.StartSend(_strSendData, 6, out _strRecvData))
                 {
-                    if (Common.g_Comm.ErrNo == -3)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         //エラー応答
                         DispErrContents(_strRecvData);
                     }
-                    else if (Common.g_Comm.ErrNo == -4)
+                    else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                     {
                         //不明データ応答
                         DispUnknownErrContents(_strRecvData);
@@ -1408,12 +1408,12 @@ namespace XA_PTC1
                 _strRecvData = "";
                 if (!Common.g_Comm.StartSend("0RD0" + "\r\n", 38, out _strRecvData))
                 {
-                    if (Common.g_Comm.ErrNo == -3)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         //エラー応答
                         DispErrContents(_strRecvData);
                     }
-                    else if (Common.g_Comm.ErrNo == -4)
+                    else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                     {
                         //不明データ応答
                         DispUnknownErrContents(_strRecvData);
@@ -1470,12 +1470,12 @@ namespace XA_PTC1
                 _strRecvData = "";
                 if (!Common.g_Comm.StartSend("0RD0" + "\r\n", 38, out _strRecvData))
                 {
-                    if (Common.g_Comm.ErrNo == -3)
+                    if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                     {
                         //エラー応答
                         DispErrContents(_strRecvData);
                     }
-                    else if (Common.g_Comm.ErrNo == -4)
+                    else if (Common.g_Comm.ErrNo == (int)Common.ErrorType.UnknownResponse)
                     {
                         //不明データ応答
                         DispUnknownErrContents(_strRecvData);

@@ -204,12 +204,12 @@ namespace XA_PTC1
 
 			e.Handled = true;
 			// 0-9,DEL
-			if(0x30 <= nAscii && nAscii <= 0x39){
+			if(Common.D_CHAR_CODE_0 <= nAscii && nAscii <= Common.D_CHAR_CODE_9){
 				e.Handled = false;
 				return;
 			}
 
-			if(0x08 == nAscii){
+			if(Common.D_CHAR_CODE_BACK_SPACE == nAscii){
 				e.Handled = false;
 				return;
 			}
@@ -223,9 +223,9 @@ namespace XA_PTC1
 		private void flgdProgram_ValidateEdit(object sender, C1.Win.C1FlexGrid.ValidateEditEventArgs e)
 		{
 			if(flgdProgram.Editor.Text != ""){
-				int nCol = 0;
-				Int32.TryParse(flgdProgram.Editor.Text, out nCol);
-				if(nCol > Common.D_POS_MAX || nCol == 0){
+				int nPosNo = 0;
+				Int32.TryParse(flgdProgram.Editor.Text, out nPosNo);
+				if(nPosNo > Common.D_POS_MAX || nPosNo == 0){
 					if(flgdProgram[e.Row, e.Col] != null){
 						flgdProgram.Editor.Text = flgdProgram[e.Row, e.Col].ToString();
 					}
@@ -281,8 +281,8 @@ namespace XA_PTC1
 				Int32.TryParse(txtTimer2.Text, out nTimer);
 				// ﾃｽﾄ動作表示位置を配列に保存
 				m_arrMovePos.Clear();
-				for(int nCol = updownStartPosiNo.Value; nCol <= updownEndPosiNo.Value; nCol ++){
-					m_arrMovePos.Add(nCol);
+				for(int nPosNo = updownStartPosiNo.Value; nPosNo <= updownEndPosiNo.Value; nPosNo ++){
+					m_arrMovePos.Add(nPosNo);
 				}
 				// ﾃｽﾄ動作条件格納
 				m_ThreadInfo.bThreadStep = false;																	// 1ｽﾃｯﾌﾟ
@@ -480,7 +480,7 @@ namespace XA_PTC1
 
 			e.Handled = true;
 			// 0-9,DEL
-			if((0x30 <= nAscii && nAscii <= 0x39) || nAscii == 0x08){
+			if((Common.D_CHAR_CODE_0 <= nAscii && nAscii <= Common.D_CHAR_CODE_9) || nAscii == Common.D_CHAR_CODE_BACK_SPACE){
 				e.Handled = false;
 			}
 		}
@@ -491,7 +491,7 @@ namespace XA_PTC1
 
 			e.Handled = true;
 			// 0-9,DEL
-			if((0x30 <= nAscii && nAscii <= 0x39) || nAscii == 0x08){
+			if((Common.D_CHAR_CODE_0 <= nAscii && nAscii <= Common.D_CHAR_CODE_9) || nAscii == Common.D_CHAR_CODE_BACK_SPACE){
 				e.Handled = false;
 			}
 		}
@@ -689,7 +689,7 @@ namespace XA_PTC1
 			// 速度を取得
 			Int32.TryParse(txtVel.Text, out nVel);
 			// 表示単位によって座標値を計算
-			if(Common.g_DeviceData.nDispMmUnit == 1){
+			if(Common.g_DeviceData.nDispMmUnit == (int)Common.DispMmUnit.MM){
 				double dbPos = 0;
 				Double.TryParse(txtPos.Text, out dbPos);
 				nPos = GetMmToPulse(dbPos, Common.g_DeviceData.nDevLead, Common.g_DeviceData.nDevPPR);
@@ -752,11 +752,11 @@ namespace XA_PTC1
 			int nAscii = e.KeyChar;
 			e.Handled = true;
 			// 0-9,DEL
-			if((0x30 <= nAscii && nAscii <= 0x39) || nAscii == 0x08 ){
+			if((Common.D_CHAR_CODE_0 <= nAscii && nAscii <= Common.D_CHAR_CODE_9) || nAscii == Common.D_CHAR_CODE_BACK_SPACE ){
 				e.Handled  = false;
 			}
 
-			if(Common.g_DeviceData.nDispMmUnit == 1){
+			if(Common.g_DeviceData.nDispMmUnit == (int)Common.DispMmUnit.MM){
 				if(nAscii == 0x2e){
 					e.Handled  = false;
 				}
@@ -769,7 +769,7 @@ namespace XA_PTC1
 			int nAscii = e.KeyChar;
 			e.Handled = true;
 			// 0-9,DEL
-			if((0x30 <= nAscii && nAscii <= 0x39) || nAscii == 0x08 ){
+			if((Common.D_CHAR_CODE_0 <= nAscii && nAscii <= Common.D_CHAR_CODE_9) || nAscii == Common.D_CHAR_CODE_BACK_SPACE ){
 				e.Handled  = false;
 			}
 		}
@@ -779,7 +779,7 @@ namespace XA_PTC1
 			string strTmp = txtVel.Text;
 			int nVel = 0;
 			double dbVel = 0;
-			bool bErr = true;
+			bool bValid = true;
 			int nMaxLength = 0;
 
 			Int32.TryParse(strTmp, out nVel);
@@ -788,14 +788,14 @@ namespace XA_PTC1
 			nMaxLength = nMaxVel.ToString().Length + 1;
 
 			if(txtVel.Text.Length < 1 || txtVel.Text.Length > nMaxLength){
-				bErr = false;
+				bValid = false;
 			}
 
 			if(nVel < 1 || nMaxVel < nVel){
-				bErr = false;
+				bValid = false;
 			}
 
-			if(!bErr){
+			if(!bValid){
 				txtVel.Text = "10";
 			}
 		}
@@ -804,17 +804,17 @@ namespace XA_PTC1
 		{
 			int nPos = 0;
 			double dbPos = 0;
-			bool bErr = true;
+			bool bValid = true;
 
-			if(Common.g_DeviceData.nDispMmUnit == 1){
+			if(Common.g_DeviceData.nDispMmUnit == (int)Common.DispMmUnit.MM){
 				if(txtPos.Text.Length < 1 || txtPos.Text.Length > 8){
-					bErr = false;
+					bValid = false;
 				}
 				Double.TryParse(txtPos.Text, out dbPos);
 				long nPulse = GetMmToPulse(dbPos, Common.g_DeviceData.nDevLead, Common.g_DeviceData.nDevPPR);
 				long nMaxPulse = Common.g_DeviceData.nDevMaxPulse;
 				if(nPulse < 0 || nMaxPulse < nPulse){
-					bErr = false;
+					bValid = false;
 				}
 				else{
 					double dbTmpPos = GetPulseToMm(nPulse, Common.g_DeviceData.nDevLead, Common.g_DeviceData.nDevPPR);
@@ -824,17 +824,17 @@ namespace XA_PTC1
 			}
 			else{
 				if(txtPos.Text.Length < 1 || txtPos.Text.Length > 7){
-					bErr = false;
+					bValid = false;
 				}
 				Int32.TryParse(txtPos.Text, out nPos);
 				long nMaxPulse = Common.g_DeviceData.nDevMaxPulse;
 				if(nPos < 0 || nMaxPulse < nPos){
-					bErr = false;
+					bValid = false;
 				}
 				txtPos.Tag = nPos;
 			}
 
-			if(!bErr){
+			if(!bValid){
 				txtPos.Text = "0";
 			}
 		}
