@@ -33,10 +33,10 @@ namespace XA_PTC1
                     GetParamFromCtrl(Param);
                     if (CheckParamValue(Param))
                     {
-                        bool Flag;
-                        if (m_pParent.CheckMoveComplete(out Flag))
+                        bool bComplete;
+                        if (m_pParent.CheckMoveComplete(out bComplete))
                         {
-                            if (Flag == true)
+                            if (bComplete == true)
                             {
                                 if (m_pParent.ChangeMode(1))
                                 {
@@ -50,7 +50,7 @@ namespace XA_PTC1
                             }
                             else
                             {
-                                Common.DispMessage(0x1A8);
+                                Common.DispMessage(424);
                             }
                         }
                     }
@@ -486,15 +486,15 @@ namespace XA_PTC1
             strTmp = "6.TYPE:";
             p_Graphics.DrawString(strTmp, TitleFont, Brushes.Black, p_rtPrint.Left, nLineHeight);
             strTmp = p_Parameter.nAxisMaOrXa.ToString() + ". ";
-            if (p_Parameter.nAxisMaOrXa == 2)
+            if (p_Parameter.nAxisMaOrXa == (int)Common.ActuatorTypeList.New)
             {
                 strTmp += Common.GetResourceStr(152);
             }
-            else if (p_Parameter.nAxisMaOrXa == 0)
+            else if (p_Parameter.nAxisMaOrXa == (int)Common.ActuatorTypeList.Old_Horizontal)
             {
                 strTmp += Common.GetResourceStr(150);
             }
-            else if (p_Parameter.nAxisMaOrXa == 1)
+            else if (p_Parameter.nAxisMaOrXa == (int)Common.ActuatorTypeList.Old_Vertical)
             {
                 strTmp += Common.GetResourceStr(151);
             }
@@ -654,7 +654,7 @@ namespace XA_PTC1
                     strSend = "0RD" + i.ToString() + "\r\n";
                     if (Common.g_Comm.StartSend(strSend, 38, out strReceive) == false)
                     {
-                        if (Common.g_Comm.ErrNo == -3)
+                        if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                         {
                             m_pParent.DispErrContents(strReceive);
                         }
@@ -718,11 +718,11 @@ namespace XA_PTC1
                                 strSize = " " + strSize;
                             }
 
-                            string strTmp = "";
+                            string strAfterSpeed = "";
                             p_Param.nActuatorSize = m_pParent.SizeStrToSizeIdx(strSize, p_Param.nAxisMaOrXa);
-                            p_Param.nActuatorSpeed = m_pParent.ReverseSpeedValue(p_Param.nActuatorSize, strSpeed, out strTmp, p_Param.nAxisMaOrXa);
+                            p_Param.nActuatorSpeed = m_pParent.ReverseSpeedValue(p_Param.nActuatorSize, strSpeed, out strAfterSpeed, p_Param.nAxisMaOrXa);
                             p_Param.nActuatorStroke = m_pParent.StrokeStrToStrokeIdx(p_Param.nActuatorSize, p_Param.nActuatorSpeed, nStroke, p_Param.nAxisMaOrXa);
-                            p_Param.strAxisActuator = strSize + strTmp + nStroke.ToString("000");
+                            p_Param.strAxisActuator = strSize + strAfterSpeed + nStroke.ToString("000");
                             //SM3-WSK
                             if (Convert.ToInt32(strReceive.Substring(30, 2), 16) == 7)
                             {

@@ -58,7 +58,7 @@ namespace XA_PTC1
 
                         case 1:
                             ArrayList arrList = Common.g_arrNewDeviceList;
-                            if (p_Param.nAxisMaOrXa != 2)
+                            if (p_Param.nAxisMaOrXa != (int)Common.ActuatorTypeList.New)
                             {
                                 arrList = Common.g_arrOldDeviceList;
                             }
@@ -139,7 +139,7 @@ namespace XA_PTC1
 
                     if (Common.g_Comm.StartSend(cmnd, 6, out ret) == false)
                     {
-                        if (Common.g_Comm.ErrNo == -3)
+                        if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                         {
                             m_pParent.DispErrContents(ret);
                         }
@@ -170,7 +170,7 @@ namespace XA_PTC1
 
                     if (Common.g_Comm.StartSend(cmnd, 5, out ret) == false)
                     {
-                        if (Common.g_Comm.ErrNo == -3)
+                        if (Common.g_Comm.ErrNo == (int)Common.ErrorType.DriverErrResponse)
                         {
                             m_pParent.DispErrContents(ret);
                         }
@@ -250,24 +250,22 @@ namespace XA_PTC1
         /// <returns>取得結果　true:正常、false:異常</returns>
         public bool GetParamData()
         {
-            string errMes = "";
             bool sts = false;
             bool pre_rr = frmMain.TypeRR_TC1;       // 接続前のタイプチェック
 
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             //  接続確認
-            bool flg;
-            if (this.m_pParent.CheckDeviceInfo(out flg) == true)
+            bool bSameDevice;
+            if (this.m_pParent.CheckDeviceInfo(out bSameDevice) == true)
             {
-                if (flg == false)
+                if (bSameDevice == false)
                 {
                     string mymessage = "";
                     mymessage += Common.GetResourceStr(357) + "\r\n";  // 品種情報がXA-PTC1Dと異なります。
                     mymessage += Common.GetResourceStr(358);           // 品種情報を取得し直しますか？
-                    errMes = mymessage;
 
-                    if (System.Windows.Forms.MessageBox.Show(errMes, Application.ProductName, System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
+                    if (System.Windows.Forms.MessageBox.Show(mymessage, Application.ProductName, System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
                     {
                         this.m_pParent.GetWithPgMode(Common.g_DeviceData);		// 動作モード・PG 現在値取得・表示
                         this.m_pParent.GetDeviceParam(Common.g_DeviceData);
@@ -438,7 +436,7 @@ namespace XA_PTC1
             {
                 sw = new StreamWriter(mFileName, false, System.Text.Encoding.GetEncoding("shift_jis"));
                 ArrayList arrList = Common.g_arrNewDeviceList;
-                if (p_Param.nAxisMaOrXa != 2)
+                if (p_Param.nAxisMaOrXa != (int)Common.ActuatorTypeList.New)
                 {
                     arrList = Common.g_arrOldDeviceList;
                 }
@@ -644,9 +642,9 @@ namespace XA_PTC1
                             int nStroke = Convert.ToInt32(p_Param.strAxisActuator.Substring(4, 3));
 
                             // アクチュエータ情報から描画を反映
-                            string strValue2 = "";
+                            string strAfterSpeed = "";
                             p_Param.nActuatorSize = this.m_pParent.SizeStrToSizeIdx(strSize, p_Param.nAxisMaOrXa);         // サイズのリスト用Indexを取得
-                            p_Param.nActuatorSpeed = this.m_pParent.ReverseSpeedValue(p_Param.nActuatorSize, strSpeed, out strValue2, p_Param.nAxisMaOrXa);   // 速度のリスト用Indexを取得
+                            p_Param.nActuatorSpeed = this.m_pParent.ReverseSpeedValue(p_Param.nActuatorSize, strSpeed, out strAfterSpeed, p_Param.nAxisMaOrXa);   // 速度のリスト用Indexを取得
                             p_Param.nActuatorStroke = this.m_pParent.StrokeStrToStrokeIdx(p_Param.nActuatorSize, p_Param.nActuatorSpeed, nStroke, p_Param.nAxisMaOrXa); // ストロークのリスト用Indexを取得
                             break;
 
@@ -819,19 +817,19 @@ namespace XA_PTC1
 
             // 各データに一致するコントロールをチェックする
             m_bDispData = true;
-            if (p_Param.nAxisMaOrXa == 0)
+            if (p_Param.nAxisMaOrXa == (int)Common.ActuatorTypeList.Old_Horizontal)
             {
                 // 平行
                 DispDeviceList(Common.g_arrOldDeviceList);
                 optType_Suihei.Checked = true;
             }
-            else if (p_Param.nAxisMaOrXa == 1)
+            else if (p_Param.nAxisMaOrXa == (int)Common.ActuatorTypeList.Old_Vertical)
             {
                 // Ｖ型
                 DispDeviceList(Common.g_arrOldDeviceList);
                 optType_VType.Checked = true;
             }
-            else if (p_Param.nAxisMaOrXa == 2)
+            else if (p_Param.nAxisMaOrXa == (int)Common.ActuatorTypeList.New)
             {
                 // ＸＡシリーズ
                 DispDeviceList(Common.g_arrNewDeviceList);

@@ -58,15 +58,15 @@ namespace XA_PTC1
 			//RADIO SIZE1
 			if(optType_Suihei.Checked)
 			{
-				p_Param.nAxisMaOrXa = 0;
+				p_Param.nAxisMaOrXa = (int)Common.ActuatorTypeList.Old_Horizontal;
 			}
 			else if(optType_VType.Checked)
 			{
-				p_Param.nAxisMaOrXa = 1;
+				p_Param.nAxisMaOrXa = (int)Common.ActuatorTypeList.Old_Vertical;
 			}
 			else if(optType_Standard.Checked)
 			{
-				p_Param.nAxisMaOrXa = 2;
+				p_Param.nAxisMaOrXa = (int)Common.ActuatorTypeList.New;
 			}
 			p_Param.nActuatorSize = comboActSize.SelectedIndex;
 			p_Param.nActuatorSpeed = comboActSpeed.SelectedIndex;
@@ -155,7 +155,7 @@ namespace XA_PTC1
 			bool blnRet = true;
 
 			//BackSpace?
-			if(p_nInputCode != 8)
+			if(p_nInputCode != Common.D_CHAR_CODE_BACK_SPACE)
 			{
 				//Code
 				if((p_nInputCode < p_nMinCode) || (p_nMaxCode < p_nInputCode))
@@ -187,7 +187,7 @@ namespace XA_PTC1
 			bool blnRet = true;
 
 			//BackSpace,DELETE?
-			if(p_nInputCode != 46 && p_nInputCode != 8)
+			if(p_nInputCode != 46 && p_nInputCode != Common.D_CHAR_CODE_BACK_SPACE)
 			{
 				//Code
 				if((p_nInputCode < p_nMinCode) || (p_nMaxCode < p_nInputCode))
@@ -252,7 +252,7 @@ namespace XA_PTC1
 		{
 			bool blnRet = true;
 			ArrayList arrActList = Common.g_arrNewDeviceList;
-			if(p_Param.nAxisMaOrXa != 2)
+			if(p_Param.nAxisMaOrXa != (int)Common.ActuatorTypeList.New)
 			{
 				arrActList = Common.g_arrOldDeviceList;
 			}
@@ -802,7 +802,7 @@ namespace XA_PTC1
 			string strFilePath = "";
 
 			p_arrParam.Clear();
-			if(p_nActType == 2)
+			if(p_nActType == (int)Common.ActuatorTypeList.New)
 			{
 				strFilePath = Application.StartupPath + "\\" + Common.D_DEFAULT_NEW_PARAM_FILE;
 			}
@@ -835,7 +835,7 @@ namespace XA_PTC1
 					}
 					//コマンドの個数を読み込んでおく・・・コマンドの個数分でループを組むため
 					arrData = sr.ReadLine().Replace("\"", "").Split(',');
-					int nCommandKoNum = (int)Convert.ToInt32(arrData[0]);
+					int nCommandKoNum = Convert.ToInt32(arrData[0]);
 					for(int i = 0; i < nCommandKoNum; i++)
 					{
 						Common.Parameter paramRow = new Common.Parameter();
@@ -889,19 +889,11 @@ namespace XA_PTC1
 						strActSpeed = strActParam.Substring(3, 1);
 						intActStroke = Convert.ToInt32(strActParam.Substring(4, 3));
 
-						string strNarrow = "";
-						string strSpeed = "";
-						int intStroke = 0;
-
-						strNarrow = strActSize;
-						strSpeed = strActSpeed;
-						intStroke = intActStroke;
-
 						// ACTUATOR PARAMTER
-						paramRow.nActuatorSize = m_pParent.SizeStrToSizeIdx(strNarrow, p_nActType);
-						string strErr = "";
-						paramRow.nActuatorSpeed = m_pParent.ReverseSpeedValue(paramRow.nActuatorSize, strSpeed, out strErr, p_nActType);
-						paramRow.nActuatorStroke = m_pParent.StrokeStrToStrokeIdx(paramRow.nActuatorSize, paramRow.nActuatorSpeed, intStroke, p_nActType);
+						paramRow.nActuatorSize = m_pParent.SizeStrToSizeIdx(strActSize, p_nActType);
+						string strAfterSpeed = "";
+						paramRow.nActuatorSpeed = m_pParent.ReverseSpeedValue(paramRow.nActuatorSize, strActSpeed, out strAfterSpeed, p_nActType);
+						paramRow.nActuatorStroke = m_pParent.StrokeStrToStrokeIdx(paramRow.nActuatorSize, paramRow.nActuatorSpeed, intActStroke, p_nActType);
 
 						// RADIO TYPE
 						paramRow.nAxisMaOrXa = p_nActType;
