@@ -339,7 +339,7 @@ namespace XA_PTC1
 				chkDevPgUse.Visible = p_Detail.bPgType;
 				chkDevPgUse.Tag = System.Convert.ToInt32(p_Detail.bPgType);
 				chkWideSlider.Visible = (p_Detail.nWideSlider == 1);
-				chkWideSlider.Tag = System.Convert.ToInt32(p_Detail.nWideSlider);
+				chkWideSlider.Tag = p_Detail.nWideSlider;
 			}
 		}
 

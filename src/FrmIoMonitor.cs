@@ -2044,7 +2044,7 @@ namespace XA_PTC1
 		//-------------------------------------------------------------------------------
 		public bool UpdateIoState()
 		{
-			bool functionReturnValue = false;
+			bool bRet = false;
 
 			// SC-021のIOモニタが上手く終了しない対策
 			if (m_bFrmClose == false)
@@ -2052,14 +2052,14 @@ namespace XA_PTC1
 				//Invokeを使いUIスレッド起動
 				if (this.InvokeRequired == true)
 				{
-					functionReturnValue = (bool)this.Invoke(new UpdateIoStateDelegate(UpdateIoStateDetail));
+					bRet = (bool)this.Invoke(new UpdateIoStateDelegate(UpdateIoStateDetail));
 				}
 				else
 				{
-					functionReturnValue = UpdateIoStateDetail();
+					bRet = UpdateIoStateDetail();
 				}
 			}
-			return functionReturnValue;
+			return bRet;
 		}
 
 		private delegate bool UpdateIoStateDelegate();
@@ -2075,11 +2075,11 @@ namespace XA_PTC1
 		//-------------------------------------------------------------------------------
 		public bool UpdateIoStateDetail()
 		{
-			bool functionReturnValue = false;
+			bool bRet = false;
 			byte[] Out = new byte[2];           //出力ポート
 			byte[] In = new byte[5];            //入力ポート
-			int nOldInVal = 0;
-			int nOldOutVal = 0;
+			int nInVal = 0;
+			int nOutVal = 0;
 
 			imgOutputP128.Visible = false;
 			imgOutputP64.Visible = false;
@@ -2102,42 +2102,42 @@ namespace XA_PTC1
 				if ((Out[0] & 0x80) > 0)
 				{
 					imgOutputP128.Visible = true;
-					nOldOutVal += 128;
+					nOutVal += 128;
 				}
 				if ((Out[0] & 0x40) > 0)
 				{
 					imgOutputP64.Visible = true;
-					nOldOutVal += 64;
+					nOutVal += 64;
 				}
 				if ((Out[0] & 0x20) > 0)
 				{
 					imgOutputP32.Visible = true;
-					nOldOutVal += 32;
+					nOutVal += 32;
 				}
 				if ((Out[0] & 0x10) > 0)
 				{
 					imgOutputP16.Visible = true;
-					nOldOutVal += 16;
+					nOutVal += 16;
 				}
 				if ((Out[0] & 0x8) > 0)
 				{
 					imgOutputP8.Visible = true;
-					nOldOutVal += 8;
+					nOutVal += 8;
 				}
 				if ((Out[0] & 0x4) > 0)
 				{
 					imgOutputP4.Visible = true;
-					nOldOutVal += 4;
+					nOutVal += 4;
 				}
 				if ((Out[0] & 0x2) > 0)
 				{
 					imgOutputP2.Visible = true;
-					nOldOutVal += 2;
+					nOutVal += 2;
 				}
 				if ((Out[0] & 0x1) > 0)
 				{
 					imgOutputP1.Visible = true;
-					nOldOutVal += 1;
+					nOutVal += 1;
 				}
 
 				if ((Out[1] & 0x40) > 0)
@@ -2171,16 +2171,16 @@ namespace XA_PTC1
 
 				if (optDecOut.Checked)
 				{
-					lblValueOut.Text = nOldOutVal.ToString();
+					lblValueOut.Text = nOutVal.ToString();
 				}
 				else
 				{
-					lblValueOut.Text = nOldOutVal.ToString("X");
+					lblValueOut.Text = nOutVal.ToString("X");
 				}
 			}
 			else
 			{
-				return functionReturnValue;
+				return bRet;
 			}
 
 
@@ -2208,42 +2208,42 @@ namespace XA_PTC1
 				if ((In[0] & 0x8) > 0)
 				{
 					imgInputP128.Visible = true;
-					nOldInVal += 128;
+					nInVal += 128;
 				}
 				if ((In[0] & 0x4) > 0)
 				{
 					imgInputP64.Visible = true;
-					nOldInVal += 64;
+					nInVal += 64;
 				}
 				if ((In[0] & 0x2) > 0)
 				{
 					imgInputP32.Visible = true;
-					nOldInVal += 32;
+					nInVal += 32;
 				}
 				if ((In[0] & 0x1) > 0)
 				{
 					imgInputP16.Visible = true;
-					nOldInVal += 16;
+					nInVal += 16;
 				}
 				if ((In[1] & 0x8) > 0)
 				{
 					imgInputP8.Visible = true;
-					nOldInVal += 8;
+					nInVal += 8;
 				}
 				if ((In[1] & 0x4) > 0)
 				{
 					imgInputP4.Visible = true;
-					nOldInVal += 4;
+					nInVal += 4;
 				}
 				if ((In[1] & 0x2) > 0)
 				{
 					imgInputP2.Visible = true;
-					nOldInVal += 2;
+					nInVal += 2;
 				}
 				if ((In[1] & 0x1) > 0)
 				{
 					imgInputP1.Visible = true;
-					nOldInVal += 1;
+					nInVal += 1;
 				}
 				if ((In[2] & 0x8) > 0)
 				{
@@ -2287,16 +2287,16 @@ namespace XA_PTC1
 				}
 				if (optDecIn.Checked)
 				{
-					lblValueIn.Text = nOldInVal.ToString();
+					lblValueIn.Text = nInVal.ToString();
 				}
 				else
 				{
-					lblValueIn.Text = nOldInVal.ToString("X");
+					lblValueIn.Text = nInVal.ToString("X");
 				}
 			}
 			else
 			{
-				return functionReturnValue;
+				return bRet;
 			}
 
 			//書き込み処理
@@ -2313,20 +2313,20 @@ namespace XA_PTC1
 
 				if (!m_pParent.SetOutState(Out))
 				{
-					return functionReturnValue;
+					return bRet;
 				}
 
 				m_bUpdateFlg = false;
 			}
 
-			functionReturnValue = true;
-			return functionReturnValue;
+			bRet = true;
+			return bRet;
 		}
 
-		public void UpdateOutData(int p_nPort, byte p_nBitNo, bool p_bFlg)
+		public void UpdateOutData(int p_nPort, byte p_nBitMask, bool p_bFlg)
 		{
 			m_nPort = p_nPort;
-			m_nBit = p_nBitNo;
+			m_nBit = p_nBitMask;
 			this.m_bFlg = p_bFlg;
 			m_bUpdateFlg = true;
 		}
