@@ -191,20 +191,20 @@ namespace XA_PTC1
                                 //エラー受信
                                 p_strRecive = p_strRecive.Substring(p_strRecive.LastIndexOf("0%%"));
                                 ret = false;
-                                ErrNo = -3;
+                                ErrNo = (int)Common.ErrorType.DriverErrResponse;
                             }
                             else if (p_strRecive.Substring(0, 3).CompareTo(p_strSend.Substring(0, 3)) != 0)
                             {
                                 //応答受信
                                 ret = false;
-                                ErrNo = -4;
+                                ErrNo = (int)Common.ErrorType.UnknownResponse;
                                 p_strRecive = "[SendData] : " + p_strSend + "[RecvData] : " + p_strRecive;
                             }
                             else if (p_strRecive.Length != p_nReciveNum)
                             {
                                 //データ長
                                 ret = false;
-                                ErrNo = -4;
+                                ErrNo = (int)Common.ErrorType.UnknownResponse;
                                 p_strRecive = "[SendData] : " + p_strSend + "[RecvData] : " + p_strRecive;
                             }
                         }
@@ -287,20 +287,20 @@ namespace XA_PTC1
                                 //エラー受信
                                 p_strRecive = p_strRecive.Substring(p_strRecive.LastIndexOf("0%%"));
                                 ret = false;
-                                ErrNo = -3;
+                                ErrNo = (int)Common.ErrorType.DriverErrResponse;
                             }
                             else if (p_strRecive.Length != p_nReciveNum)
                             {
                                 //データ長
                                 ret = false;
-                                ErrNo = -4;
+                                ErrNo = (int)Common.ErrorType.UnknownResponse;
                                 p_strRecive = "[SendData] : " + p_strSend + "[RecvData] : " + p_strRecive;
                             }
                             else if (p_strRecive.Substring(0, 3).CompareTo(p_strSend.Substring(0, 3)) != 0)
                             {
                                 //応答受信
                                 ret = false;
-                                ErrNo = -4;
+                                ErrNo = (int)Common.ErrorType.UnknownResponse;
                                 p_strRecive = "[SendData] : " + p_strSend + "[RecvData] : " + p_strRecive;
                             }
                         }

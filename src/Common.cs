@@ -243,7 +243,7 @@ namespace XA_PTC1
             public void ReadIni()
             {
                 string SETUP_FILE = Application.StartupPath + "\\" + D_INI_FILE;
-                nActuatorKind = (int)Win32Api.GetPrivateProfileInt("Device", "ActuatorKind", 2, SETUP_FILE);
+                nActuatorKind = (int)Win32Api.GetPrivateProfileInt("Device", "ActuatorKind", (int)ActuatorTypeList.New, SETUP_FILE);
                 nDevLead = (int)Win32Api.GetPrivateProfileInt("Device", "Lead", 0, SETUP_FILE);
                 nDevPPR = (int)Win32Api.GetPrivateProfileInt("Device", "PPR", 0, SETUP_FILE);
                 Win32Api.GetPrivateProfileString("Device", "Size", "", strDevSize, 256, SETUP_FILE);
@@ -258,7 +258,7 @@ namespace XA_PTC1
 
                 if (g_OsType == (int)OS_Type.Japanese)
                 {
-                    if (nLanguage == 0)
+                    if (nLanguage == (int)LocalLanguage.Japanese)
                     {
                         LangResBase = 0;
                     }
@@ -356,7 +356,7 @@ namespace XA_PTC1
 
                 if (p_DeviceData.bInitFlg)
                 {
-                    nPulse = (long)System.Math.Round((double)(dPosition / p_DeviceData.nDevLead) * p_DeviceData.nDevPPR);
+                    nPulse = (long)System.Math.Round((dPosition / p_DeviceData.nDevLead) * p_DeviceData.nDevPPR);
                 }
                 nOut = D_INIT_OUT;
                 nPushForce = D_INIT_PUSH_FORCE;

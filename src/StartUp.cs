@@ -36,16 +36,16 @@ namespace XA_PTC1
         // 多重起動防止
         public static bool ShowPrevProcess()
         {
-            Process proc1 = Process.GetCurrentProcess();
-            Process[] procs = Process.GetProcessesByName(proc1.ProcessName);
-            int id = proc1.Id;
+            Process procCurrent = Process.GetCurrentProcess();
+            Process[] procs = Process.GetProcessesByName(procCurrent.ProcessName);
+            int id = procCurrent.Id;
 
-            foreach (Process proc2 in procs)
+            foreach (Process procOther in procs)
             {
-                if (proc2.Id != id)
+                if (procOther.Id != id)
                 {
-                    Win32Api.ShowWindow(proc2.MainWindowHandle, SW_NORMAL);
-                    Win32Api.SetForegroundWindow(proc2.MainWindowHandle);
+                    Win32Api.ShowWindow(procOther.MainWindowHandle, SW_NORMAL);
+                    Win32Api.SetForegroundWindow(procOther.MainWindowHandle);
                     return true;
                 }
             }
